@@ -1,0 +1,19 @@
+namespace SelleRix
+{
+    using System;
+    using System.Collections;
+    using System.Reflection;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [DefaultMember("Item"), ComImport, Guid("635FE150-CD37-11D1-9D47-00A0C9251384"), TypeLibType((short) 0x1040)]
+    public interface IStoryCollection : IEnumerable
+    {
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [DispId(-4), TypeLibFunc((short) 0x40), MethodImpl(MethodCodeType=MethodCodeType.Runtime)]
+        IEnumerator GetEnumerator();
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(0), MethodImpl(MethodCodeType=MethodCodeType.Runtime)]
+        Story Item([MarshalAs(UnmanagedType.I4), In] int Index);
+    }
+}

@@ -1,0 +1,248 @@
+using System;
+using System.Collections;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace SelleRix
+{
+	[ComImport(), TypeLibType((short)0x1040), Guid("14FF9223-C943-46a1-A66F-42B2B9CD2573"), DefaultMember("Item")]
+	public interface IWallLayerCollection : System.Collections.IEnumerable
+	{
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)0x40), DispId(-4)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		new System.Collections.IEnumerator GetEnumerator();
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(0)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		WallLayer Item([In()] int Index);
+	}
+
+	[ComImport(), TypeLibType((short)0x1040), Guid("637545F0-CD37-11D1-9D47-00A0C9251384"), DefaultMember("Item")]
+	public interface IWallSegmentCollection : System.Collections.IEnumerable
+	{
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)0x40), DispId(-4)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		new System.Collections.IEnumerator GetEnumerator();
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(0)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		WallSegment Item([In()] int Index);
+	}
+
+	[ComImport(), Guid("62FF9C80-CD37-11D1-9D47-00A0C9251384"), TypeLibType((short)0x1040)]
+	public interface IWindow
+	{
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(17)]
+		void Delete();
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(20)]
+		bool GetPolygons([MarshalAs(UnmanagedType.Interface)] out Point2DCollection leftPolygon, [MarshalAs(UnmanagedType.Interface)] out Point2DCollection rightPolygon, out float leftDepth, out float rightDepth);
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(18)]
+		bool GetPos(out float x, out float y);
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(19)]
+		bool SetPos([In()] float x, [In()] float y);
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(22)]
+		bool SetTexture([In()] int Index, [In(), MarshalAs(UnmanagedType.BStr)] string TextureName);
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(23)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetTexture([In()] int Index);
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(24)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		WindowConstruction Construction();
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(25)]
+		bool IsMacroWindow();
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(26)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		object GetMacroRecord();
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(34)]
+		bool IsMacroDoor();
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(35)]
+		bool SetMacroRecord([In()] int numBytes, [In(), MarshalAs(UnmanagedType.Struct)] object MacroRecord, [In()] bool bPreserveSize);
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(27)]
+		bool IsBasementWindow();
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(28)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetBasementWindowFileName();
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(29)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetBasementWindowLogName();
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(30)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetBasementWindowChuteFileName();
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(31)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetBasementWindowChuteLogName();
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(32)]
+		bool GetSwaped(out bool leftRight, out bool insideOut);
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(33)]
+		bool Swap([In()] bool leftRight, [In()] bool insideOut);
+	}
+
+	[ComImport(), TypeLibType((short)0x1040), Guid("6379DB80-CD37-11D1-9D47-00A0C9251384"), DefaultMember("Item")]
+	public interface IWindowCollection : System.Collections.IEnumerable
+	{
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(-4), TypeLibFunc((short)0x40)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		new System.Collections.IEnumerator GetEnumerator();
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(0)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object Item([In()] int Index);
+	}
+
+	[ClassInterface(ClassInterfaceType.None), TypeLibType((short)2), Guid("64576DB0-CD37-11D1-9D47-00A0C9251384")]
+	[ComImport()]
+	public class ImageClass : IImage, Image
+	{
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(12)]
+		public virtual extern void EnableUpdate([In()] bool enabled);
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(13)]
+		public virtual extern int GetLayer();
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(14)]
+		public virtual extern void Refresh();
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(15)]
+		public virtual extern bool SetLayer([In()] int newLayer);
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(16)]
+		public virtual extern void SetMarks([In()] short markerType, [In()] bool withLines);
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(17)]
+		public virtual extern void ZOrder([In()] short pos);
+	}
+
+	[ClassInterface(ClassInterfaceType.None), Guid("645A7C10-CD37-11D1-9D47-00A0C9251384"), TypeLibType((short)2)]
+	[ComImport()]
+	public class LabelClass : ILabel, Label
+	{
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(12)]
+		public virtual extern void EnableUpdate([In()] bool enabled);
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(13)]
+		public virtual extern int GetLayer();
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(14)]
+		public virtual extern void Refresh();
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(15)]
+		public virtual extern bool SetLayer([In()] int newLayer);
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(16)]
+		public virtual extern void SetMarks([In()] short markerType, [In()] bool withLines);
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(17)]
+		public virtual extern void ZOrder([In()] short pos);
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(32)]
+		public virtual extern void Disable([In()] bool dimAndDisable);
+	}
+
+	[ClassInterface(ClassInterfaceType.None), Guid("645F11A0-CD37-11D1-9D47-00A0C9251384"), TypeLibType((short)2)]
+	[ComImport()]
+	public class LabelingClass : ILabeling, Labeling
+	{
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(9)]
+		public virtual extern void Delete();
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(10)]
+		public virtual extern bool GetPos(out float x1, out float y1);
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(11)]
+		public virtual extern bool SetPos([In()] float x1, [In()] float y1);
+	}
+
+	[ClassInterface(ClassInterfaceType.None), DefaultMember("Item"), TypeLibType((short)2), Guid("64622000-CD37-11D1-9D47-00A0C9251384")]
+	[ComImport()]
+	public class LabelingCollectionClass : ILabelingCollection, LabelingCollection, System.Collections.IEnumerable
+	{
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(0)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern Labeling Item([In()] int Index);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(-4), TypeLibFunc((short)0x40)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		public virtual extern System.Collections.IEnumerator GetEnumerator();
+	}
+
+	[ClassInterface(ClassInterfaceType.None), DefaultMember("Item"), TypeLibType((short)2), Guid("6469C3F0-CD37-11D1-9D47-00A0C9251384")]
+	[ComImport()]
+	public class LambdaHCollectionClass : ILambdaHCollection, LambdaHCollection, System.Collections.IEnumerable
+	{
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(0)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern LambdaH Item([In()] int Index);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(-4), TypeLibFunc((short)0x40)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		public virtual extern System.Collections.IEnumerator GetEnumerator();
+	}
+
+	[ClassInterface(ClassInterfaceType.None), Guid("646CD250-CD37-11D1-9D47-00A0C9251384"), TypeLibType((short)2)]
+	[ComImport()]
+	public class LineClass : ILine, Line
+	{
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(12)]
+		public virtual extern void EnableUpdate([In()] bool enabled);
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(13)]
+		public virtual extern int GetLayer();
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(14)]
+		public virtual extern void Refresh();
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(15)]
+		public virtual extern bool SetLayer([In()] int newLayer);
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(16)]
+		public virtual extern void SetMarks([In()] short markerType, [In()] bool withLines);
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(17)]
+		public virtual extern void ZOrder([In()] short pos);
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(26)]
+		public virtual extern void Disable([In()] bool dimAndDisable);
+	}
+
+	[ClassInterface(ClassInterfaceType.None), Guid("646FE0B0-CD37-11D1-9D47-00A0C9251384"), TypeLibType((short)2)]
+	[ComImport()]
+	public class MaterialClass : IMaterial, Material
+	{
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(10)]
+		public virtual extern bool DragStart();
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(11)]
+		public virtual extern void EnableUpdate([In()] bool enabled);
+	}
+
+	[ClassInterface(ClassInterfaceType.None), DefaultMember("Item"), TypeLibType((short)2), Guid("2B7946C0-A41E-11D3-AFC9-00A0C9251384")]
+	[ComImport()]
+	public class MaterialCollectionClass : IMaterialCollection, MaterialCollection, System.Collections.IEnumerable
+	{
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(0)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern Material Item([In()] int Index);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(-4), TypeLibFunc((short)0x40)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		public virtual extern System.Collections.IEnumerator GetEnumerator();
+	}
+}

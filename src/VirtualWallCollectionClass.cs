@@ -1,0 +1,26 @@
+namespace SelleRix;
+
+using System;
+using System.Collections;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+[ComImport]
+[ClassInterface(ClassInterfaceType.None)]
+[DefaultMember("Item")]
+[Guid("B190ED72-E638-11D1-9D82-00A0C9251384")]
+[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+public class VirtualWallCollectionClass : IVirtualWallCollection, VirtualWallCollection, IEnumerable
+{
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(-4)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+    [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    public virtual extern IEnumerator GetEnumerator();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(0)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual extern VirtualWall Item([In] int Index);
+}
