@@ -84,6 +84,11 @@ namespace SelleRix {
         [In] int viewHandle);
 
     [ComVisible(false)]
+    public delegate void _SelleRixEvents_Graphics2DObjectTransformEventHandler(
+        [In, MarshalAs(UnmanagedType.IDispatch)] object obj2D,
+        [In, MarshalAs(UnmanagedType.Struct)] ref object matrix);
+
+    [ComVisible(false)]
     public delegate void _SelleRixEvents_Graphics2DSelectionChangedEventHandler(
         [In, MarshalAs(UnmanagedType.IDispatch)] object obj,
         [In] float x,
@@ -166,11 +171,23 @@ namespace SelleRix {
     public delegate void _SelleRixEvents_NewCurrentProjectEventHandler();
 
     [ComVisible(false)]
+    public delegate void _SelleRixEvents_NewMacroInterfaceEventHandler(
+        [In, MarshalAs(UnmanagedType.BStr)] string newInterfaceGUID);
+
+    [ComVisible(false)]
     public delegate void _SelleRixEvents_Object3DDoubleClickedEventHandler(
         [In, MarshalAs(UnmanagedType.IDispatch)] object obj3D,
         [In, MarshalAs(UnmanagedType.IDispatch)] object obj2D,
         [In, Out] ref bool redrawObject,
         [In, Out] ref bool redrawAll);
+
+    [ComVisible(false)]
+    public delegate void _SelleRixEvents_Object3DInsertedEventHandler(
+        [In, MarshalAs(UnmanagedType.Interface)] Object3D obj,
+        [In, MarshalAs(UnmanagedType.Interface)] WallSegment SnapWallSeg,
+        [In, MarshalAs(UnmanagedType.Interface)] Object3D snapObj,
+        [In, Out, MarshalAs(UnmanagedType.Struct)] ref object Position,
+        [In, Out] ref bool PositionChanged);
 
     [ComVisible(false)]
     public delegate void _SelleRixEvents_ProgramExitEventHandler();
@@ -181,7 +198,18 @@ namespace SelleRix {
         [In, Out] ref bool handled);
 
     [ComVisible(false)]
+    public delegate void _SelleRixEvents_ProgressIndicatorStartEventHandler(
+        [In, MarshalAs(UnmanagedType.BStr)] string Title,
+        [In] int percent,
+        [In, Out] ref bool handled);
+
+    [ComVisible(false)]
     public delegate void _SelleRixEvents_ProgressIndicatorStopEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _SelleRixEvents_ProgressIndicatorSubTitleEventHandler(
+        [In, MarshalAs(UnmanagedType.BStr)] string SubTitle,
+        [In, Out] ref bool handled);
 
     [ComVisible(false)]
     public delegate void _SelleRixEvents_ProjectChangeEventHandler();
@@ -209,6 +237,11 @@ namespace SelleRix {
         [In] int NumBuildings,
         [In] bool isAutoSave,
         [In, Out] ref int numChunksToSave);
+
+    [ComVisible(false)]
+    public delegate void _SelleRixEvents_StatusLineChangingEventHandler(
+        [In, MarshalAs(UnmanagedType.BStr)] string Text,
+        [In, Out] ref bool handled);
 
     [ComVisible(false)]
     public delegate void _SelleRixEvents_TextureDroppedEventHandler(
@@ -253,6 +286,39 @@ namespace SelleRix {
         [In, MarshalAs(UnmanagedType.Interface)] Object3D clickedObj,
         [In] int objectPartID,
         [In, Out] ref bool Modified);
+
+    [ComVisible(false)]
+    public delegate void _SelleRixEvents_WorldObject3DMaterialDroppedEventHandler(
+        [In, MarshalAs(UnmanagedType.Interface)] Object3D obj,
+        [In] int @event,
+        [In] float hitX,
+        [In] float hitY,
+        [In] float hitZ,
+        [In, MarshalAs(UnmanagedType.Interface)] Material pickedMat,
+        [In] int objectPartID,
+        [In, MarshalAs(UnmanagedType.Interface)] Material oldMat,
+        [In, MarshalAs(UnmanagedType.Interface)] Material newMat,
+        [In, Out] ref bool mayDrop);
+
+    [ComVisible(false)]
+    public delegate void _SelleRixEvents_WorldObject3DMovedEventHandler(
+        [In, MarshalAs(UnmanagedType.Interface)] Object3D obj,
+        [In, MarshalAs(UnmanagedType.Interface)] WallSegment snappingWallSeg,
+        [In, MarshalAs(UnmanagedType.Interface)] Object3D snappingObject,
+        [In, MarshalAs(UnmanagedType.Struct)] object MC_WC);
+
+    [ComVisible(false)]
+    public delegate void _SelleRixEvents_WorldObject3DTextureDroppedEventHandler(
+        [In, MarshalAs(UnmanagedType.Interface)] Object3D obj,
+        [In] int @event,
+        [In] float hitX,
+        [In] float hitY,
+        [In] float hitZ,
+        [In, MarshalAs(UnmanagedType.Interface)] Material pickedMat,
+        [In] int objectPartID,
+        [In, MarshalAs(UnmanagedType.BStr)] string oldTexName,
+        [In, MarshalAs(UnmanagedType.BStr)] string newTexName,
+        [In, Out] ref bool mayDrop);
 
     [ComImport]
     [Guid("64A86AA0-CD37-11D1-9D47-00A0C9251384")]

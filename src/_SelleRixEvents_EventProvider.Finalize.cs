@@ -1,0 +1,53 @@
+using System;
+using System.Collections;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+using System.Threading;
+
+namespace SelleRix
+{
+    internal sealed partial class _SelleRixEvents_EventProvider
+    {
+        /// <summary>
+        /// Ends every registration that is still open: each sink in the list is unadvised with its
+        /// cookie, in subscription order, and the connection point is then released, as the remove
+        /// methods do for the last sink. Both fields are cleared, so nothing stays registered and a
+        /// later add looks the connection point up again. Dispose calls this method; it is a plain
+        /// method, not the destructor, so the garbage collector never runs it.
+        /// </summary>
+#pragma warning disable 0465
+        public void Finalize()
+#pragma warning restore 0465
+        {
+            checked
+            {
+                Monitor.Enter((object)this);
+                try
+                {
+                    if (this.m_ConnectionPoint != null)
+                    {
+                        int count = this.m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if (0 < count)
+                        {
+                            do
+                            {
+                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                ++index;
+                            }
+                            while (index < count);
+                        }
+                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                        this.m_ConnectionPoint = (IConnectionPoint)null;
+                        this.m_aEventSinkHelpers = (ArrayList)null;
+                    }
+                }
+                finally
+                {
+                    Monitor.Exit((object)this);
+                }
+            }
+        }
+    }
+}
