@@ -22,6 +22,7 @@ namespace SelleRix
     [CompilerGenerated]
     [Guid("80E76362-37CD-11DA-8E11-00C04F3925B2")]
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComEventInterface(typeof(_SelleRixEvents), typeof(_SelleRixEvents_EventProvider))]
     internal interface _SelleRixEvents_Event
     {
         /// <summary>
