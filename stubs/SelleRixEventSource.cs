@@ -52,9 +52,8 @@ namespace SelleRix.StandIn
         };
         private static readonly IntPtr VTable = CreateVTable();
 
-        private readonly Dictionary<int, _SelleRixEvents> sinks = new Dictionary<int, _SelleRixEvents>();
+        private readonly SortedDictionary<int, _SelleRixEvents> sinks = new SortedDictionary<int, _SelleRixEvents>();
         private readonly IntPtr connectionPoint;
-        private int nextCookie;
 
         public SelleRixEventSource()
         {
@@ -67,7 +66,7 @@ namespace SelleRix.StandIn
         /// <summary>The interface identifiers asked of FindConnectionPoint, in order.</summary>
         public List<Guid> Lookups { get; } = new List<Guid>();
 
-        /// <summary>How many times Advise has registered a sink.</summary>
+        /// <summary>How many times Advise has registered a sink; the last cookie handed out.</summary>
         public int AdviseCount { get; private set; }
 
         /// <summary>The COM reference count of the connection point.</summary>
@@ -84,7 +83,7 @@ namespace SelleRix.StandIn
         {
             _SelleRixEvents[] current;
             lock (sinks)
-                current = sinks.OrderBy(entry => entry.Key).Select(entry => entry.Value).ToArray();
+                current = sinks.Values.ToArray();
             foreach (_SelleRixEvents sink in current)
                 raise(sink);
         }
@@ -137,9 +136,8 @@ namespace SelleRix.StandIn
         {
             lock (sinks)
             {
-                cookie = ++nextCookie;
+                cookie = ++AdviseCount;
                 sinks.Add(cookie, (_SelleRixEvents)Marshal.GetObjectForIUnknown(sink));
-                AdviseCount++;
             }
             return S_OK;
         }
