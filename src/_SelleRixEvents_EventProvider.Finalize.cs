@@ -9,10 +9,11 @@ namespace SelleRix
     {
         /// <summary>
         /// Ends every registration that is still open: each sink in the list is unadvised with its
-        /// cookie, in subscription order, and the connection point is then released, as the remove
-        /// methods do for the last sink. Both fields are cleared, so nothing stays registered and a
-        /// later add looks the connection point up again. Dispose calls this method; it is a plain
-        /// method, not the destructor, so the garbage collector never runs it.
+        /// cookie, in subscription order (a failure, as from a program that has closed, is passed
+        /// over), and the connection point is then released, as the remove methods do for the last
+        /// sink. Both fields are cleared, so nothing stays registered and a later add looks the
+        /// connection point up again. Dispose calls this method; it is a plain method, not the
+        /// destructor, so the garbage collector never runs it.
         /// </summary>
 #pragma warning disable 0465
         public void Finalize()
@@ -32,7 +33,15 @@ namespace SelleRix
                             do
                             {
                                 _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                // A program that has already closed fails every call; the
+                                // sink is gone with it, so the loop goes on and still releases.
+                                try
+                                {
+                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                }
+                                catch (COMException)
+                                {
+                                }
                                 ++index;
                             }
                             while (index < count);

@@ -20,6 +20,7 @@ namespace SelleRix.StandIn
         private const int S_OK = 0;
         private const int E_NOTIMPL = unchecked((int)0x80004001);
         private const int E_NOINTERFACE = unchecked((int)0x80004002);
+        private const int RPC_E_DISCONNECTED = unchecked((int)0x80010108);
         private static readonly Guid IID_IUnknown = new Guid("00000000-0000-0000-C000-000000000046");
         private static readonly Guid IID_IConnectionPoint = typeof(IConnectionPoint).GUID;
 
@@ -54,6 +55,7 @@ namespace SelleRix.StandIn
 
         private readonly SortedDictionary<int, _SelleRixEvents> sinks = new SortedDictionary<int, _SelleRixEvents>();
         private readonly IntPtr connectionPoint;
+        private bool exited;
 
         public SelleRixEventSource()
         {
@@ -86,6 +88,16 @@ namespace SelleRix.StandIn
                 current = sinks.Values.ToArray();
             foreach (_SelleRixEvents sink in current)
                 raise(sink);
+        }
+
+        /// <summary>The program closes: its sinks are gone, and later calls on the connection point fail.</summary>
+        public void Exit()
+        {
+            lock (sinks)
+            {
+                sinks.Clear();
+                exited = true;
+            }
         }
 
         public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
@@ -145,7 +157,7 @@ namespace SelleRix.StandIn
         private int Unadvise(int cookie)
         {
             lock (sinks)
-                return sinks.Remove(cookie) ? S_OK : CONNECT_E_NOCONNECTION;
+                return exited ? RPC_E_DISCONNECTED : sinks.Remove(cookie) ? S_OK : CONNECT_E_NOCONNECTION;
         }
     }
 }

@@ -137,6 +137,18 @@ namespace Interop.SelleRix.Tests
         }
 
         [Fact]
+        public void DisposeAfterTheProgramHasClosedStillReleasesTheConnectionPoint()
+        {
+            events.add_GotOneClick(OnGotOneClick);
+            events.add_StatusLineChanging(OnStatusLineChanging);
+            program.Exit();
+
+            ((IDisposable)events).Dispose();
+
+            Assert.Equal(0, program.References);
+        }
+
+        [Fact]
         public void AddingWithoutTheEventsConnectionPointThrowsAndRegistersNothing()
         {
             var container = new ContainerWithoutConnectionPoints();
