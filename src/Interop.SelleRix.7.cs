@@ -881,212 +881,212 @@ namespace SelleRix
         [DispId(0x130)]
         public virtual extern bool StartMe2_LIC([In] int hWnd, [In, MarshalAs(UnmanagedType.BStr)] string helpFileName, [In, MarshalAs(UnmanagedType.BStr)] string LicenseKey, [In] bool hidden, [In] int ParentWindow);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_RoofDoubleClicked([In] _SelleRixEvents_RoofDoubleClickedEventHandler A_1);
+        public virtual extern void add_RoofDoubleClicked([In] _SelleRixEvents_RoofDoubleClickedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_RoofDoubleClicked([In] _SelleRixEvents_RoofDoubleClickedEventHandler A_1);
+        public virtual extern void remove_RoofDoubleClicked([In] _SelleRixEvents_RoofDoubleClickedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_UserPanelAdjustSize([In] _SelleRixEvents_UserPanelAdjustSizeEventHandler A_1);
+        public virtual extern void add_UserPanelAdjustSize([In] _SelleRixEvents_UserPanelAdjustSizeEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_UserPanelAdjustSize([In] _SelleRixEvents_UserPanelAdjustSizeEventHandler A_1);
+        public virtual extern void remove_UserPanelAdjustSize([In] _SelleRixEvents_UserPanelAdjustSizeEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_UserPanelPosChanged([In] _SelleRixEvents_UserPanelPosChangedEventHandler A_1);
+        public virtual extern void add_UserPanelPosChanged([In] _SelleRixEvents_UserPanelPosChangedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_UserPanelPosChanged([In] _SelleRixEvents_UserPanelPosChangedEventHandler A_1);
+        public virtual extern void remove_UserPanelPosChanged([In] _SelleRixEvents_UserPanelPosChangedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_UserPanelRightClicked([In] _SelleRixEvents_UserPanelRightClickedEventHandler A_1);
+        public virtual extern void add_UserPanelRightClicked([In] _SelleRixEvents_UserPanelRightClickedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_UserPanelRightClicked([In] _SelleRixEvents_UserPanelRightClickedEventHandler A_1);
+        public virtual extern void remove_UserPanelRightClicked([In] _SelleRixEvents_UserPanelRightClickedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_ExternalViewsVisibilityChanged([In] _SelleRixEvents_ExternalViewsVisibilityChangedEventHandler A_1);
+        public virtual extern void add_ExternalViewsVisibilityChanged([In] _SelleRixEvents_ExternalViewsVisibilityChangedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_ExternalViewsVisibilityChanged([In] _SelleRixEvents_ExternalViewsVisibilityChangedEventHandler A_1);
+        public virtual extern void remove_ExternalViewsVisibilityChanged([In] _SelleRixEvents_ExternalViewsVisibilityChangedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_Object3DInserted([In] _SelleRixEvents_Object3DInsertedEventHandler A_1);
+        public virtual extern void add_Object3DInserted([In] _SelleRixEvents_Object3DInsertedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_Object3DInserted([In] _SelleRixEvents_Object3DInsertedEventHandler A_1);
+        public virtual extern void remove_Object3DInserted([In] _SelleRixEvents_Object3DInsertedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_WorldObject3DDoubleClicked([In] _SelleRixEvents_WorldObject3DDoubleClickedEventHandler A_1);
+        public virtual extern void add_WorldObject3DDoubleClicked([In] _SelleRixEvents_WorldObject3DDoubleClickedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_WorldObject3DDoubleClicked([In] _SelleRixEvents_WorldObject3DDoubleClickedEventHandler A_1);
+        public virtual extern void remove_WorldObject3DDoubleClicked([In] _SelleRixEvents_WorldObject3DDoubleClickedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_WorldObject3DMoved([In] _SelleRixEvents_WorldObject3DMovedEventHandler A_1);
+        public virtual extern void add_WorldObject3DMoved([In] _SelleRixEvents_WorldObject3DMovedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_WorldObject3DMoved([In] _SelleRixEvents_WorldObject3DMovedEventHandler A_1);
+        public virtual extern void remove_WorldObject3DMoved([In] _SelleRixEvents_WorldObject3DMovedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_WorldObject3DTextureDropped([In] _SelleRixEvents_WorldObject3DTextureDroppedEventHandler A_1);
+        public virtual extern void add_WorldObject3DTextureDropped([In] _SelleRixEvents_WorldObject3DTextureDroppedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_WorldObject3DTextureDropped([In] _SelleRixEvents_WorldObject3DTextureDroppedEventHandler A_1);
+        public virtual extern void remove_WorldObject3DTextureDropped([In] _SelleRixEvents_WorldObject3DTextureDroppedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_WorldObject3DMaterialDropped([In] _SelleRixEvents_WorldObject3DMaterialDroppedEventHandler A_1);
+        public virtual extern void add_WorldObject3DMaterialDropped([In] _SelleRixEvents_WorldObject3DMaterialDroppedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_WorldObject3DMaterialDropped([In] _SelleRixEvents_WorldObject3DMaterialDroppedEventHandler A_1);
+        public virtual extern void remove_WorldObject3DMaterialDropped([In] _SelleRixEvents_WorldObject3DMaterialDroppedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_NewMacroInterface([In] _SelleRixEvents_NewMacroInterfaceEventHandler A_1);
+        public virtual extern void add_NewMacroInterface([In] _SelleRixEvents_NewMacroInterfaceEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_NewMacroInterface([In] _SelleRixEvents_NewMacroInterfaceEventHandler A_1);
+        public virtual extern void remove_NewMacroInterface([In] _SelleRixEvents_NewMacroInterfaceEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_ConstructiveElementMoves([In] _SelleRixEvents_ConstructiveElementMovesEventHandler A_1);
+        public virtual extern void add_ConstructiveElementMoves([In] _SelleRixEvents_ConstructiveElementMovesEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_ConstructiveElementMoves([In] _SelleRixEvents_ConstructiveElementMovesEventHandler A_1);
+        public virtual extern void remove_ConstructiveElementMoves([In] _SelleRixEvents_ConstructiveElementMovesEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_ProgressIndicatorStart([In] _SelleRixEvents_ProgressIndicatorStartEventHandler A_1);
+        public virtual extern void add_ProgressIndicatorStart([In] _SelleRixEvents_ProgressIndicatorStartEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_ProgressIndicatorStart([In] _SelleRixEvents_ProgressIndicatorStartEventHandler A_1);
+        public virtual extern void remove_ProgressIndicatorStart([In] _SelleRixEvents_ProgressIndicatorStartEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_ProgressIndicatorStop([In] _SelleRixEvents_ProgressIndicatorStopEventHandler A_1);
+        public virtual extern void add_ProgressIndicatorStop([In] _SelleRixEvents_ProgressIndicatorStopEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_ProgressIndicatorStop([In] _SelleRixEvents_ProgressIndicatorStopEventHandler A_1);
+        public virtual extern void remove_ProgressIndicatorStop([In] _SelleRixEvents_ProgressIndicatorStopEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_ProgressIndicatorSubTitle([In] _SelleRixEvents_ProgressIndicatorSubTitleEventHandler A_1);
+        public virtual extern void add_ProgressIndicatorSubTitle([In] _SelleRixEvents_ProgressIndicatorSubTitleEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_ProgressIndicatorSubTitle([In] _SelleRixEvents_ProgressIndicatorSubTitleEventHandler A_1);
+        public virtual extern void remove_ProgressIndicatorSubTitle([In] _SelleRixEvents_ProgressIndicatorSubTitleEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_ProgressIndicatorPercent([In] _SelleRixEvents_ProgressIndicatorPercentEventHandler A_1);
+        public virtual extern void add_ProgressIndicatorPercent([In] _SelleRixEvents_ProgressIndicatorPercentEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_ProgressIndicatorPercent([In] _SelleRixEvents_ProgressIndicatorPercentEventHandler A_1);
+        public virtual extern void remove_ProgressIndicatorPercent([In] _SelleRixEvents_ProgressIndicatorPercentEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_StatusLineChanging([In] _SelleRixEvents_StatusLineChangingEventHandler A_1);
+        public virtual extern void add_StatusLineChanging([In] _SelleRixEvents_StatusLineChangingEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_StatusLineChanging([In] _SelleRixEvents_StatusLineChangingEventHandler A_1);
+        public virtual extern void remove_StatusLineChanging([In] _SelleRixEvents_StatusLineChangingEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_DialogSubObjectChanged([In] _SelleRixEvents_DialogSubObjectChangedEventHandler A_1);
+        public virtual extern void add_DialogSubObjectChanged([In] _SelleRixEvents_DialogSubObjectChangedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_DialogSubObjectChanged([In] _SelleRixEvents_DialogSubObjectChangedEventHandler A_1);
+        public virtual extern void remove_DialogSubObjectChanged([In] _SelleRixEvents_DialogSubObjectChangedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_GlobalModeChanged([In] _SelleRixEvents_GlobalModeChangedEventHandler A_1);
+        public virtual extern void add_GlobalModeChanged([In] _SelleRixEvents_GlobalModeChangedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_GlobalModeChanged([In] _SelleRixEvents_GlobalModeChangedEventHandler A_1);
+        public virtual extern void remove_GlobalModeChanged([In] _SelleRixEvents_GlobalModeChangedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_UndoRedoDon([In] _SelleRixEvents_UndoRedoDonEventHandler A_1);
+        public virtual extern void add_UndoRedoDon([In] _SelleRixEvents_UndoRedoDonEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_UndoRedoDon([In] _SelleRixEvents_UndoRedoDonEventHandler A_1);
+        public virtual extern void remove_UndoRedoDon([In] _SelleRixEvents_UndoRedoDonEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_ProgramExit([In] _SelleRixEvents_ProgramExitEventHandler A_1);
+        public virtual extern void add_ProgramExit([In] _SelleRixEvents_ProgramExitEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_ProgramExit([In] _SelleRixEvents_ProgramExitEventHandler A_1);
+        public virtual extern void remove_ProgramExit([In] _SelleRixEvents_ProgramExitEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_LoadDialog([In] _SelleRixEvents_LoadDialogEventHandler A_1);
+        public virtual extern void add_LoadDialog([In] _SelleRixEvents_LoadDialogEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_LoadDialog([In] _SelleRixEvents_LoadDialogEventHandler A_1);
+        public virtual extern void remove_LoadDialog([In] _SelleRixEvents_LoadDialogEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_EndDialog([In] _SelleRixEvents_EndDialogEventHandler A_1);
+        public virtual extern void add_EndDialog([In] _SelleRixEvents_EndDialogEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_EndDialog([In] _SelleRixEvents_EndDialogEventHandler A_1);
+        public virtual extern void remove_EndDialog([In] _SelleRixEvents_EndDialogEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_ExecuteMenuItem([In] _SelleRixEvents_ExecuteMenuItemEventHandler A_1);
+        public virtual extern void add_ExecuteMenuItem([In] _SelleRixEvents_ExecuteMenuItemEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_ExecuteMenuItem([In] _SelleRixEvents_ExecuteMenuItemEventHandler A_1);
+        public virtual extern void remove_ExecuteMenuItem([In] _SelleRixEvents_ExecuteMenuItemEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_GotOneClick([In] _SelleRixEvents_GotOneClickEventHandler A_1);
+        public virtual extern void add_GotOneClick([In] _SelleRixEvents_GotOneClickEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_GotOneClick([In] _SelleRixEvents_GotOneClickEventHandler A_1);
+        public virtual extern void remove_GotOneClick([In] _SelleRixEvents_GotOneClickEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_ButtonChange([In] _SelleRixEvents_ButtonChangeEventHandler A_1);
+        public virtual extern void add_ButtonChange([In] _SelleRixEvents_ButtonChangeEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_ButtonChange([In] _SelleRixEvents_ButtonChangeEventHandler A_1);
+        public virtual extern void remove_ButtonChange([In] _SelleRixEvents_ButtonChangeEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_HowMove([In] _SelleRixEvents_HowMoveEventHandler A_1);
+        public virtual extern void add_HowMove([In] _SelleRixEvents_HowMoveEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_HowMove([In] _SelleRixEvents_HowMoveEventHandler A_1);
+        public virtual extern void remove_HowMove([In] _SelleRixEvents_HowMoveEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_HowInput([In] _SelleRixEvents_HowInputEventHandler A_1);
+        public virtual extern void add_HowInput([In] _SelleRixEvents_HowInputEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_HowInput([In] _SelleRixEvents_HowInputEventHandler A_1);
+        public virtual extern void remove_HowInput([In] _SelleRixEvents_HowInputEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_SaveDialogDefaults([In] _SelleRixEvents_SaveDialogDefaultsEventHandler A_1);
+        public virtual extern void add_SaveDialogDefaults([In] _SelleRixEvents_SaveDialogDefaultsEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_SaveDialogDefaults([In] _SelleRixEvents_SaveDialogDefaultsEventHandler A_1);
+        public virtual extern void remove_SaveDialogDefaults([In] _SelleRixEvents_SaveDialogDefaultsEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_DialogActivation([In] _SelleRixEvents_DialogActivationEventHandler A_1);
+        public virtual extern void add_DialogActivation([In] _SelleRixEvents_DialogActivationEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_DialogActivation([In] _SelleRixEvents_DialogActivationEventHandler A_1);
+        public virtual extern void remove_DialogActivation([In] _SelleRixEvents_DialogActivationEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_LoadComplete([In] _SelleRixEvents_LoadCompleteEventHandler A_1);
+        public virtual extern void add_LoadComplete([In] _SelleRixEvents_LoadCompleteEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_LoadComplete([In] _SelleRixEvents_LoadCompleteEventHandler A_1);
+        public virtual extern void remove_LoadComplete([In] _SelleRixEvents_LoadCompleteEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_LoadBuilding([In] _SelleRixEvents_LoadBuildingEventHandler A_1);
+        public virtual extern void add_LoadBuilding([In] _SelleRixEvents_LoadBuildingEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_LoadBuilding([In] _SelleRixEvents_LoadBuildingEventHandler A_1);
+        public virtual extern void remove_LoadBuilding([In] _SelleRixEvents_LoadBuildingEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_LoadStart([In] _SelleRixEvents_LoadStartEventHandler A_1);
+        public virtual extern void add_LoadStart([In] _SelleRixEvents_LoadStartEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_LoadStart([In] _SelleRixEvents_LoadStartEventHandler A_1);
+        public virtual extern void remove_LoadStart([In] _SelleRixEvents_LoadStartEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_SaveStart([In] _SelleRixEvents_SaveStartEventHandler A_1);
+        public virtual extern void add_SaveStart([In] _SelleRixEvents_SaveStartEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_SaveStart([In] _SelleRixEvents_SaveStartEventHandler A_1);
+        public virtual extern void remove_SaveStart([In] _SelleRixEvents_SaveStartEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_SaveBuilding([In] _SelleRixEvents_SaveBuildingEventHandler A_1);
+        public virtual extern void add_SaveBuilding([In] _SelleRixEvents_SaveBuildingEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_SaveBuilding([In] _SelleRixEvents_SaveBuildingEventHandler A_1);
+        public virtual extern void remove_SaveBuilding([In] _SelleRixEvents_SaveBuildingEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_HowSnap([In] _SelleRixEvents_HowSnapEventHandler A_1);
+        public virtual extern void add_HowSnap([In] _SelleRixEvents_HowSnapEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_HowSnap([In] _SelleRixEvents_HowSnapEventHandler A_1);
+        public virtual extern void remove_HowSnap([In] _SelleRixEvents_HowSnapEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_HowStatusLineRedraw([In] _SelleRixEvents_HowStatusLineRedrawEventHandler A_1);
+        public virtual extern void add_HowStatusLineRedraw([In] _SelleRixEvents_HowStatusLineRedrawEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_HowStatusLineRedraw([In] _SelleRixEvents_HowStatusLineRedrawEventHandler A_1);
+        public virtual extern void remove_HowStatusLineRedraw([In] _SelleRixEvents_HowStatusLineRedrawEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_ProjectClosed([In] _SelleRixEvents_ProjectClosedEventHandler A_1);
+        public virtual extern void add_ProjectClosed([In] _SelleRixEvents_ProjectClosedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_ProjectClosed([In] _SelleRixEvents_ProjectClosedEventHandler A_1);
+        public virtual extern void remove_ProjectClosed([In] _SelleRixEvents_ProjectClosedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_Graphics2DDoubleClick([In] _SelleRixEvents_Graphics2DDoubleClickEventHandler A_1);
+        public virtual extern void add_Graphics2DDoubleClick([In] _SelleRixEvents_Graphics2DDoubleClickEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_Graphics2DDoubleClick([In] _SelleRixEvents_Graphics2DDoubleClickEventHandler A_1);
+        public virtual extern void remove_Graphics2DDoubleClick([In] _SelleRixEvents_Graphics2DDoubleClickEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_Graphics2DSelectionChanged([In] _SelleRixEvents_Graphics2DSelectionChangedEventHandler A_1);
+        public virtual extern void add_Graphics2DSelectionChanged([In] _SelleRixEvents_Graphics2DSelectionChangedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_Graphics2DSelectionChanged([In] _SelleRixEvents_Graphics2DSelectionChangedEventHandler A_1);
+        public virtual extern void remove_Graphics2DSelectionChanged([In] _SelleRixEvents_Graphics2DSelectionChangedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_Graphics2DDeleted([In] _SelleRixEvents_Graphics2DDeletedEventHandler A_1);
+        public virtual extern void add_Graphics2DDeleted([In] _SelleRixEvents_Graphics2DDeletedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_Graphics2DDeleted([In] _SelleRixEvents_Graphics2DDeletedEventHandler A_1);
+        public virtual extern void remove_Graphics2DDeleted([In] _SelleRixEvents_Graphics2DDeletedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_Graphics2DMove([In] _SelleRixEvents_Graphics2DMoveEventHandler A_1);
+        public virtual extern void add_Graphics2DMove([In] _SelleRixEvents_Graphics2DMoveEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_Graphics2DMove([In] _SelleRixEvents_Graphics2DMoveEventHandler A_1);
+        public virtual extern void remove_Graphics2DMove([In] _SelleRixEvents_Graphics2DMoveEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_Graphics2DEndMoving([In] _SelleRixEvents_Graphics2DEndMovingEventHandler A_1);
+        public virtual extern void add_Graphics2DEndMoving([In] _SelleRixEvents_Graphics2DEndMovingEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_Graphics2DEndMoving([In] _SelleRixEvents_Graphics2DEndMovingEventHandler A_1);
+        public virtual extern void remove_Graphics2DEndMoving([In] _SelleRixEvents_Graphics2DEndMovingEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_NewCurrentProject([In] _SelleRixEvents_NewCurrentProjectEventHandler A_1);
+        public virtual extern void add_NewCurrentProject([In] _SelleRixEvents_NewCurrentProjectEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_NewCurrentProject([In] _SelleRixEvents_NewCurrentProjectEventHandler A_1);
+        public virtual extern void remove_NewCurrentProject([In] _SelleRixEvents_NewCurrentProjectEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_Graphics2DStartMoving([In] _SelleRixEvents_Graphics2DStartMovingEventHandler A_1);
+        public virtual extern void add_Graphics2DStartMoving([In] _SelleRixEvents_Graphics2DStartMovingEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_Graphics2DStartMoving([In] _SelleRixEvents_Graphics2DStartMovingEventHandler A_1);
+        public virtual extern void remove_Graphics2DStartMoving([In] _SelleRixEvents_Graphics2DStartMovingEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_InputModeChanged([In] _SelleRixEvents_InputModeChangedEventHandler A_1);
+        public virtual extern void add_InputModeChanged([In] _SelleRixEvents_InputModeChangedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_InputModeChanged([In] _SelleRixEvents_InputModeChangedEventHandler A_1);
+        public virtual extern void remove_InputModeChanged([In] _SelleRixEvents_InputModeChangedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_ProjectChange([In] _SelleRixEvents_ProjectChangeEventHandler A_1);
+        public virtual extern void add_ProjectChange([In] _SelleRixEvents_ProjectChangeEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_ProjectChange([In] _SelleRixEvents_ProjectChangeEventHandler A_1);
+        public virtual extern void remove_ProjectChange([In] _SelleRixEvents_ProjectChangeEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_ChangeNotify([In] _SelleRixEvents_ChangeNotifyEventHandler A_1);
+        public virtual extern void add_ChangeNotify([In] _SelleRixEvents_ChangeNotifyEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_ChangeNotify([In] _SelleRixEvents_ChangeNotifyEventHandler A_1);
+        public virtual extern void remove_ChangeNotify([In] _SelleRixEvents_ChangeNotifyEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_Object3DDoubleClicked([In] _SelleRixEvents_Object3DDoubleClickedEventHandler A_1);
+        public virtual extern void add_Object3DDoubleClicked([In] _SelleRixEvents_Object3DDoubleClickedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_Object3DDoubleClicked([In] _SelleRixEvents_Object3DDoubleClickedEventHandler A_1);
+        public virtual extern void remove_Object3DDoubleClicked([In] _SelleRixEvents_Object3DDoubleClickedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_TextureDropped([In] _SelleRixEvents_TextureDroppedEventHandler A_1);
+        public virtual extern void add_TextureDropped([In] _SelleRixEvents_TextureDroppedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_TextureDropped([In] _SelleRixEvents_TextureDroppedEventHandler A_1);
+        public virtual extern void remove_TextureDropped([In] _SelleRixEvents_TextureDroppedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_Graphics2DStoryHeightsChanged([In] _SelleRixEvents_Graphics2DStoryHeightsChangedEventHandler A_1);
+        public virtual extern void add_Graphics2DStoryHeightsChanged([In] _SelleRixEvents_Graphics2DStoryHeightsChangedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_Graphics2DStoryHeightsChanged([In] _SelleRixEvents_Graphics2DStoryHeightsChangedEventHandler A_1);
+        public virtual extern void remove_Graphics2DStoryHeightsChanged([In] _SelleRixEvents_Graphics2DStoryHeightsChangedEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_Graphics2DObjectTransform([In] _SelleRixEvents_Graphics2DObjectTransformEventHandler A_1);
+        public virtual extern void add_Graphics2DObjectTransform([In] _SelleRixEvents_Graphics2DObjectTransformEventHandler handler);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_Graphics2DObjectTransform([In] _SelleRixEvents_Graphics2DObjectTransformEventHandler A_1);
+        public virtual extern void remove_Graphics2DObjectTransform([In] _SelleRixEvents_Graphics2DObjectTransformEventHandler handler);
     }
 }

@@ -19,42 +19,39 @@ namespace SelleRix
         public void Finalize()
 #pragma warning restore 0465
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_ConnectionPoint != null)
                 {
-                    if (this.m_ConnectionPoint != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            // A program that has already closed fails every call; the
+                            // sink is gone with it, so the loop goes on and still releases.
+                            try
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                // A program that has already closed fails every call; the
-                                // sink is gone with it, so the loop goes on and still releases.
-                                try
-                                {
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                }
-                                catch (COMException)
-                                {
-                                }
-                                ++index;
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
                             }
-                            while (index < count);
+                            catch (COMException)
+                            {
+                            }
+                            ++index;
                         }
-                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                        this.m_aEventSinkHelpers = (ArrayList)null;
+                        while (index < count);
                     }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
     }

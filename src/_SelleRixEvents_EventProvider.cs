@@ -53,43 +53,40 @@ namespace SelleRix
         /// </summary>
         private void Init()
         {
-            IConnectionPoint ppCP = (IConnectionPoint)null;
-            checked
+            IConnectionPoint ppCP;
+            // Builds the interface identifier from raw bytes using the Guid(byte[]) layout:
+            // the first four bytes form the first field, the next two pairs form the second
+            // and third fields, and the last eight are taken in order. The array must hold
+            // exactly sixteen bytes or the constructor throws ArgumentException. Changing any
+            // byte makes the container look for a different connection point.
+            Guid guid = new Guid(new byte[16]
             {
-                // Builds the interface identifier from raw bytes using the Guid(byte[]) layout:
-                // the first four bytes form the first field, the next two pairs form the second
-                // and third fields, and the last eight are taken in order. The array must hold
-                // exactly sixteen bytes or the constructor throws ArgumentException. Changing any
-                // byte makes the container look for a different connection point.
-                Guid guid = new Guid(new byte[16]
-                {
-                    (byte) 128,
-                    (byte) 41,
-                    (byte) 231,
-                    (byte) 98,
-                    (byte) 55,
-                    (byte) 205,
-                    (byte) 209,
-                    (byte) 17,
-                    (byte) 157,
-                    (byte) 71,
-                    (byte) 0,
-                    (byte) 160,
-                    (byte) 201,
-                    (byte) 37,
-                    (byte) 19,
-                    (byte) 132
-                });
-                // The interop signature takes the GUID by reference. The container returns the
-                // connection point for that interface through the out parameter, or the call
-                // throws when the container reports a failure, which leaves both fields untouched.
-                this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out ppCP);
-                this.m_ConnectionPoint = (IConnectionPoint)ppCP;
-                // Every Init creates a fresh list, so sinks from before a release are never mixed
-                // with those registered afterwards. It is assigned after the lookup, so a lookup
-                // that throws leaves both fields null.
-                this.m_aEventSinkHelpers = new ArrayList();
-            }
+                128,
+                41,
+                231,
+                98,
+                55,
+                205,
+                209,
+                17,
+                157,
+                71,
+                0,
+                160,
+                201,
+                37,
+                19,
+                132
+            });
+            // The interop signature takes the GUID by reference. The container returns the
+            // connection point for that interface through the out parameter, or the call
+            // throws when the container reports a failure, which leaves both fields untouched.
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out ppCP);
+            this.m_ConnectionPoint = ppCP;
+            // Every Init creates a fresh list, so sinks from before a release are never mixed
+            // with those registered afterwards. It is assigned after the lookup, so a lookup
+            // that throws leaves both fields null.
+            this.m_aEventSinkHelpers = new ArrayList();
         }
 
         /// <summary>
@@ -100,52 +97,45 @@ namespace SelleRix
         /// in which delegate field of the sink they fill.
         /// </summary>
         public void add_RoofDoubleClicked(
-          _SelleRixEvents_RoofDoubleClickedEventHandler A_1)
+          _SelleRixEvents_RoofDoubleClickedEventHandler handler)
         {
-            // The checked context makes integer arithmetic in this block throw OverflowException
-            // instead of wrapping around. This method does no arithmetic, so the context does not
-            // change what it does.
-            checked
+            // Locks on the provider instance itself. The paired Monitor.Exit in the finally
+            // block releases the lock even when Init, Advise or the append throws, so a failed
+            // subscription never leaves other callers blocked.
+            Monitor.Enter(this);
+            try
             {
-                // Locks on the provider instance itself. The paired Monitor.Exit in the finally
-                // block releases the lock even when Init, Advise or the append throws, so a failed
-                // subscription never leaves other callers blocked.
-                Monitor.Enter((object)this);
-                try
-                {
-                    // Connects lazily: on the first subscription, and again on the first
-                    // subscription after the last removal released the connection. Later adds
-                    // reuse the stored connection point. Example: the sequence add, add, remove,
-                    // remove, add runs Init twice, at the first call and at the fifth.
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    // Creates a new sink on every call, even when this handler is already
-                    // subscribed. The same delegate added twice yields two sinks, two cookies and
-                    // two list entries.
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    // Advise registers the sink with the connection point, which from then on
-                    // calls it for outgoing events, and returns the cookie that identifies this
-                    // registration. If Advise throws, the sink is never added to the list, and the
-                    // lock is still released.
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    // The cookie is the only value Unadvise accepts, and the remove methods read
-                    // it back from this sink. Without it stored here, the registration could not
-                    // be ended.
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    // This method sets only the RoofDoubleClicked field, which is how
-                    // remove_RoofDoubleClicked recognizes the sink. Every other remove method
-                    // checks a field that this method does not assign, so they all pass over this
-                    // sink.
-                    eventSinkHelper.m_RoofDoubleClickedDelegate = A_1;
-                    // Appends to the end of the list, so list order is subscription order across
-                    // all events. The index that Add returns is not used.
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                // Connects lazily: on the first subscription, and again on the first
+                // subscription after the last removal released the connection. Later adds
+                // reuse the stored connection point. Example: the sequence add, add, remove,
+                // remove, add runs Init twice, at the first call and at the fifth.
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                // Creates a new sink on every call, even when this handler is already
+                // subscribed. The same delegate added twice yields two sinks, two cookies and
+                // two list entries.
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                // Advise registers the sink with the connection point, which from then on
+                // calls it for outgoing events, and returns the cookie that identifies this
+                // registration. If Advise throws, the sink is never added to the list, and the
+                // lock is still released.
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                // The cookie is the only value Unadvise accepts, and the remove methods read
+                // it back from this sink. Without it stored here, the registration could not
+                // be ended.
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                // This method sets only the RoofDoubleClicked field, which is how
+                // remove_RoofDoubleClicked recognizes the sink. Every other remove method
+                // checks a field that this method does not assign, so they all pass over this
+                // sink.
+                eventSinkHelper.m_RoofDoubleClickedDelegate = handler;
+                // Appends to the end of the list, so list order is subscription order across
+                // all events. The index that Add returns is not used.
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -157,91 +147,88 @@ namespace SelleRix
         /// same scan; they differ only in the field they compare.
         /// </summary>
         public void remove_RoofDoubleClicked(
-          _SelleRixEvents_RoofDoubleClickedEventHandler A_1)
+          _SelleRixEvents_RoofDoubleClickedEventHandler handler)
         {
-            checked
+            // Takes the same lock as the add methods, so the list cannot change between
+            // reading Count and removing the matched entry.
+            Monitor.Enter(this);
+            try
             {
-                // Takes the same lock as the add methods, so the list cannot change between
-                // reading Count and removing the matched entry.
-                Monitor.Enter((object)this);
-                try
+                // A null list means no sink exists for any event, either before the first add
+                // or after the last removal, so there is nothing to unadvise and the method
+                // returns.
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    // A null list means no sink exists for any event, either before the first add
-                    // or after the last removal, so there is nothing to unadvise and the method
-                    // returns.
-                    if (this.m_aEventSinkHelpers != null)
+                    // Count is read once, before the scan. That is enough because the loop
+                    // breaks right after its single RemoveAt, so the shortened list is never
+                    // indexed again.
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    // An empty but non-null list skips the loop entirely. Such a list remains,
+                    // for example, when Init succeeded but the Advise that followed it threw.
+                    if (0 < count)
                     {
-                        // Count is read once, before the scan. That is enough because the loop
-                        // breaks right after its single RemoveAt, so the shortened list is never
-                        // indexed again.
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        // An empty but non-null list skips the loop entirely. Such a list remains,
-                        // for example, when Init succeeded but the Advise that followed it threw.
-                        if (0 < count)
+                        do
                         {
-                            do
+                            // Every entry is a sink appended by one of the add methods, so
+                            // this cast succeeds for everything this class puts in the list.
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            // Matches only sinks whose RoofDoubleClicked field is set and
+                            // equal to the argument. Delegate equality compares the target
+                            // object and the method, so a new delegate built over the same
+                            // instance method on the same object still matches. A delegate
+                            // over another method or another target object does not match. A
+                            // null argument never matches, because Equals(null) returns false.
+                            if (aEventSinkHelper.m_RoofDoubleClickedDelegate != null && aEventSinkHelper.m_RoofDoubleClickedDelegate.Equals(handler))
                             {
-                                // Every entry is a sink appended by one of the add methods, so
-                                // this cast succeeds for everything this class puts in the list.
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                // Matches only sinks whose RoofDoubleClicked field is set and
-                                // equal to the argument. Delegate equality compares the target
-                                // object and the method, so a new delegate built over the same
-                                // instance method on the same object still matches. A delegate
-                                // over another method or another target object does not match. A
-                                // null argument never matches, because Equals(null) returns false.
-                                if (aEventSinkHelper.m_RoofDoubleClickedDelegate != null && aEventSinkHelper.m_RoofDoubleClickedDelegate.Equals((object)A_1))
+                                // The entry leaves the list before Unadvise runs. If Unadvise
+                                // throws, the sink is therefore already out of the list when
+                                // the exception propagates, and the release step below does
+                                // not run.
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                // Ends the COM registration with the cookie that Advise
+                                // returned when this sink was added. After this call the
+                                // connection point no longer calls this sink.
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                // count still holds the size from before the removal, so count
+                                // <= 1 means the list has just become empty. Example: with one
+                                // LoadStart sink plus this one, count is 2 and the connection
+                                // stays open; with only this sink, count is 1 and the
+                                // connection is released.
+                                if (count <= 1)
                                 {
-                                    // The entry leaves the list before Unadvise runs. If Unadvise
-                                    // throws, the sink is therefore already out of the list when
-                                    // the exception propagates, and the release step below does
-                                    // not run.
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    // Ends the COM registration with the cookie that Advise
-                                    // returned when this sink was added. After this call the
-                                    // connection point no longer calls this sink.
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    // count still holds the size from before the removal, so count
-                                    // <= 1 means the list has just become empty. Example: with one
-                                    // LoadStart sink plus this one, count is 2 and the connection
-                                    // stays open; with only this sink, count is 1 and the
-                                    // connection is released.
-                                    if (count <= 1)
-                                    {
-                                        // Releases this provider's runtime callable wrapper
-                                        // reference to the connection point, so the COM object is
-                                        // not held until garbage collection. ReleaseComObject
-                                        // decrements the wrapper's reference count.
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        // Clearing both fields puts the provider back in its
-                                        // initial state. The next add method then calls Init,
-                                        // which queries the still-held container for a new
-                                        // connection point and builds a new list.
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
-                                    // Stops after the first match, so each call removes only one
-                                    // of several equal subscriptions. Example: the same handler
-                                    // added twice sits at indices 0 and 1; one call removes index
-                                    // 0, and a second call removes the entry that has moved to
-                                    // index 0.
+                                    // Releases this provider's runtime callable wrapper
+                                    // reference to the connection point, so the COM object is
+                                    // not held until garbage collection. ReleaseComObject
+                                    // decrements the wrapper's reference count.
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    // Clearing both fields puts the provider back in its
+                                    // initial state. The next add method then calls Init,
+                                    // which queries the still-held container for a new
+                                    // connection point and builds a new list.
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                // The index advances only when the entry did not match. It stays
-                                // below the count captured earlier, so it never leaves the list's
-                                // bounds or overflows in the checked context.
-                                ++index;
+                                // Stops after the first match, so each call removes only one
+                                // of several equal subscriptions. Example: the same handler
+                                // added twice sits at indices 0 and 1; one call removes index
+                                // 0, and a second call removes the entry that has moved to
+                                // index 0.
+                                break;
                             }
-                            while (index < count);
+                            // The index advances only when the entry did not match. It stays
+                            // below the count captured earlier, so it never leaves the list's
+                            // bounds.
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -252,28 +239,24 @@ namespace SelleRix
         /// rather than one sink holding a combined delegate.
         /// </summary>
         public void add_UserPanelAdjustSize(
-          _SelleRixEvents_UserPanelAdjustSizeEventHandler A_1)
+          _SelleRixEvents_UserPanelAdjustSizeEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    // Reconnects here if a previous remove released the connection. In that case
-                    // the list is null as well, and Init replaces both fields.
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_UserPanelAdjustSizeDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                // Reconnects here if a previous remove released the connection. In that case
+                // the list is null as well, and Init replaces both fields.
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_UserPanelAdjustSizeDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -284,47 +267,44 @@ namespace SelleRix
         /// field.
         /// </summary>
         public void remove_UserPanelAdjustSize(
-          _SelleRixEvents_UserPanelAdjustSizeEventHandler A_1)
+          _SelleRixEvents_UserPanelAdjustSizeEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_UserPanelAdjustSizeDelegate != null && aEventSinkHelper.m_UserPanelAdjustSizeDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_UserPanelAdjustSizeDelegate != null && aEventSinkHelper.m_UserPanelAdjustSizeDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                // Example: with two UserPanelAdjustSize sinks, count is 2, so
+                                // after one removal the other sink keeps the connection open.
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    // Example: with two UserPanelAdjustSize sinks, count is 2, so
-                                    // after one removal the other sink keeps the connection open.
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -335,26 +315,22 @@ namespace SelleRix
         /// the caller.
         /// </summary>
         public void add_UserPanelPosChanged(
-          _SelleRixEvents_UserPanelPosChangedEventHandler A_1)
+          _SelleRixEvents_UserPanelPosChangedEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_UserPanelPosChangedDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_UserPanelPosChangedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -364,47 +340,44 @@ namespace SelleRix
         /// subscription made with an earlier, separately created delegate instance.
         /// </summary>
         public void remove_UserPanelPosChanged(
-          _SelleRixEvents_UserPanelPosChangedEventHandler A_1)
+          _SelleRixEvents_UserPanelPosChangedEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            // The null check comes first because sinks created by other add
+                            // methods leave this field unassigned.
+                            if (aEventSinkHelper.m_UserPanelPosChangedDelegate != null && aEventSinkHelper.m_UserPanelPosChangedDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                // The null check comes first because sinks created by other add
-                                // methods leave this field unassigned.
-                                if (aEventSinkHelper.m_UserPanelPosChangedDelegate != null && aEventSinkHelper.m_UserPanelPosChangedDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -414,28 +387,24 @@ namespace SelleRix
         /// been made.
         /// </summary>
         public void add_UserPanelRightClicked(
-          _SelleRixEvents_UserPanelRightClickedEventHandler A_1)
+          _SelleRixEvents_UserPanelRightClickedEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_UserPanelRightClickedDelegate = A_1;
-                    // The sink is appended only after Advise has returned its cookie, so every
-                    // listed entry carries a cookie from a completed Advise.
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_UserPanelRightClickedDelegate = handler;
+                // The sink is appended only after Advise has returned its cookie, so every
+                // listed entry carries a cookie from a completed Advise.
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -445,45 +414,42 @@ namespace SelleRix
         /// the list and the connection unchanged and no error reported.
         /// </summary>
         public void remove_UserPanelRightClicked(
-          _SelleRixEvents_UserPanelRightClickedEventHandler A_1)
+          _SelleRixEvents_UserPanelRightClickedEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_UserPanelRightClickedDelegate != null && aEventSinkHelper.m_UserPanelRightClickedDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_UserPanelRightClickedDelegate != null && aEventSinkHelper.m_UserPanelRightClickedDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -494,26 +460,22 @@ namespace SelleRix
         /// zero.
         /// </summary>
         public void add_ExternalViewsVisibilityChanged(
-          _SelleRixEvents_ExternalViewsVisibilityChangedEventHandler A_1)
+          _SelleRixEvents_ExternalViewsVisibilityChangedEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_ExternalViewsVisibilityChangedDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_ExternalViewsVisibilityChangedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -524,48 +486,45 @@ namespace SelleRix
         /// remaining sinks.
         /// </summary>
         public void remove_ExternalViewsVisibilityChanged(
-          _SelleRixEvents_ExternalViewsVisibilityChangedEventHandler A_1)
+          _SelleRixEvents_ExternalViewsVisibilityChangedEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_ExternalViewsVisibilityChangedDelegate != null && aEventSinkHelper.m_ExternalViewsVisibilityChangedDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_ExternalViewsVisibilityChangedDelegate != null && aEventSinkHelper.m_ExternalViewsVisibilityChangedDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                // Example: count 1 means this was the last sink of any event,
+                                // so the release branch runs; count 3 leaves two sinks
+                                // connected.
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    // Example: count 1 means this was the last sink of any event,
-                                    // so the release branch runs; count 3 leaves two sinks
-                                    // connected.
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -576,26 +535,22 @@ namespace SelleRix
         /// that has been advised but not yet listed.
         /// </summary>
         public void add_Object3DInserted(
-          _SelleRixEvents_Object3DInsertedEventHandler A_1)
+          _SelleRixEvents_Object3DInsertedEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_Object3DInsertedDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_Object3DInsertedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -605,47 +560,44 @@ namespace SelleRix
         /// skips index 0, removes index 1, and the GotOneClick sink moves to index 1.
         /// </summary>
         public void remove_Object3DInserted(
-          _SelleRixEvents_Object3DInsertedEventHandler A_1)
+          _SelleRixEvents_Object3DInsertedEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_Object3DInsertedDelegate != null && aEventSinkHelper.m_Object3DInsertedDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_Object3DInsertedDelegate != null && aEventSinkHelper.m_Object3DInsertedDelegate.Equals((object)A_1))
+                                // RemoveAt shifts every later entry down by one. That is why
+                                // the loop must not continue after this removal.
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    // RemoveAt shifts every later entry down by one. That is why
-                                    // the loop must not continue after this removal.
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -655,26 +607,22 @@ namespace SelleRix
         /// point.
         /// </summary>
         public void add_WorldObject3DDoubleClicked(
-          _SelleRixEvents_WorldObject3DDoubleClickedEventHandler A_1)
+          _SelleRixEvents_WorldObject3DDoubleClickedEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_WorldObject3DDoubleClickedDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_WorldObject3DDoubleClickedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -685,45 +633,42 @@ namespace SelleRix
         /// index and would read past the end.
         /// </summary>
         public void remove_WorldObject3DDoubleClicked(
-          _SelleRixEvents_WorldObject3DDoubleClickedEventHandler A_1)
+          _SelleRixEvents_WorldObject3DDoubleClickedEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_WorldObject3DDoubleClickedDelegate != null && aEventSinkHelper.m_WorldObject3DDoubleClickedDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_WorldObject3DDoubleClickedDelegate != null && aEventSinkHelper.m_WorldObject3DDoubleClickedDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -734,28 +679,24 @@ namespace SelleRix
         /// method.
         /// </summary>
         public void add_WorldObject3DMoved(
-          _SelleRixEvents_WorldObject3DMovedEventHandler A_1)
+          _SelleRixEvents_WorldObject3DMovedEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_WorldObject3DMovedDelegate = A_1;
-                    // This append changes the count that the next remove of any event captures, so
-                    // this subscription alone keeps the connection open.
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_WorldObject3DMovedDelegate = handler;
+                // This append changes the count that the next remove of any event captures, so
+                // this subscription alone keeps the connection open.
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -765,45 +706,42 @@ namespace SelleRix
         /// released, which is what lets Init reconnect later.
         /// </summary>
         public void remove_WorldObject3DMoved(
-          _SelleRixEvents_WorldObject3DMovedEventHandler A_1)
+          _SelleRixEvents_WorldObject3DMovedEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_WorldObject3DMovedDelegate != null && aEventSinkHelper.m_WorldObject3DMovedDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_WorldObject3DMovedDelegate != null && aEventSinkHelper.m_WorldObject3DMovedDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -814,26 +752,22 @@ namespace SelleRix
         /// because multicast equality compares the whole invocation list.
         /// </summary>
         public void add_WorldObject3DTextureDropped(
-          _SelleRixEvents_WorldObject3DTextureDroppedEventHandler A_1)
+          _SelleRixEvents_WorldObject3DTextureDroppedEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_WorldObject3DTextureDroppedDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_WorldObject3DTextureDroppedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -843,45 +777,42 @@ namespace SelleRix
         /// field, are skipped without a NullReferenceException.
         /// </summary>
         public void remove_WorldObject3DTextureDropped(
-          _SelleRixEvents_WorldObject3DTextureDroppedEventHandler A_1)
+          _SelleRixEvents_WorldObject3DTextureDroppedEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_WorldObject3DTextureDroppedDelegate != null && aEventSinkHelper.m_WorldObject3DTextureDroppedDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_WorldObject3DTextureDroppedDelegate != null && aEventSinkHelper.m_WorldObject3DTextureDroppedDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -891,26 +822,22 @@ namespace SelleRix
         /// registration is ended first.
         /// </summary>
         public void add_WorldObject3DMaterialDropped(
-          _SelleRixEvents_WorldObject3DMaterialDroppedEventHandler A_1)
+          _SelleRixEvents_WorldObject3DMaterialDroppedEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_WorldObject3DMaterialDroppedDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_WorldObject3DMaterialDroppedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -920,45 +847,42 @@ namespace SelleRix
         /// returns without any COM call.
         /// </summary>
         public void remove_WorldObject3DMaterialDropped(
-          _SelleRixEvents_WorldObject3DMaterialDroppedEventHandler A_1)
+          _SelleRixEvents_WorldObject3DMaterialDroppedEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_WorldObject3DMaterialDroppedDelegate != null && aEventSinkHelper.m_WorldObject3DMaterialDroppedDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_WorldObject3DMaterialDroppedDelegate != null && aEventSinkHelper.m_WorldObject3DMaterialDroppedDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -969,28 +893,24 @@ namespace SelleRix
         /// object.
         /// </summary>
         public void add_NewMacroInterface(
-          _SelleRixEvents_NewMacroInterfaceEventHandler A_1)
+          _SelleRixEvents_NewMacroInterfaceEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_NewMacroInterfaceDelegate = A_1;
-                    // After a fresh Init this append makes the sink index 0; otherwise it goes
-                    // after every existing subscription.
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_NewMacroInterfaceDelegate = handler;
+                // After a fresh Init this append makes the sink index 0; otherwise it goes
+                // after every existing subscription.
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -1000,45 +920,42 @@ namespace SelleRix
         /// Advise returned, even when several subscriptions share one handler.
         /// </summary>
         public void remove_NewMacroInterface(
-          _SelleRixEvents_NewMacroInterfaceEventHandler A_1)
+          _SelleRixEvents_NewMacroInterfaceEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_NewMacroInterfaceDelegate != null && aEventSinkHelper.m_NewMacroInterfaceDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_NewMacroInterfaceDelegate != null && aEventSinkHelper.m_NewMacroInterfaceDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -1048,26 +965,22 @@ namespace SelleRix
         /// unadvise by cookie from a single list entry.
         /// </summary>
         public void add_ConstructiveElementMoves(
-          _SelleRixEvents_ConstructiveElementMovesEventHandler A_1)
+          _SelleRixEvents_ConstructiveElementMovesEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_ConstructiveElementMovesDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_ConstructiveElementMovesDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -1077,45 +990,42 @@ namespace SelleRix
         /// the connection point and the list survive.
         /// </summary>
         public void remove_ConstructiveElementMoves(
-          _SelleRixEvents_ConstructiveElementMovesEventHandler A_1)
+          _SelleRixEvents_ConstructiveElementMovesEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_ConstructiveElementMovesDelegate != null && aEventSinkHelper.m_ConstructiveElementMovesDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_ConstructiveElementMovesDelegate != null && aEventSinkHelper.m_ConstructiveElementMovesDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -1125,26 +1035,22 @@ namespace SelleRix
         /// four sinks and makes four Advise calls.
         /// </summary>
         public void add_ProgressIndicatorStart(
-          _SelleRixEvents_ProgressIndicatorStartEventHandler A_1)
+          _SelleRixEvents_ProgressIndicatorStartEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_ProgressIndicatorStartDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_ProgressIndicatorStartDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -1154,45 +1060,42 @@ namespace SelleRix
         /// when both delegates wrap the same method.
         /// </summary>
         public void remove_ProgressIndicatorStart(
-          _SelleRixEvents_ProgressIndicatorStartEventHandler A_1)
+          _SelleRixEvents_ProgressIndicatorStartEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_ProgressIndicatorStartDelegate != null && aEventSinkHelper.m_ProgressIndicatorStartDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_ProgressIndicatorStartDelegate != null && aEventSinkHelper.m_ProgressIndicatorStartDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -1202,26 +1105,22 @@ namespace SelleRix
         /// lookup: the second thread finds the connection point already set by the first.
         /// </summary>
         public void add_ProgressIndicatorStop(
-          _SelleRixEvents_ProgressIndicatorStopEventHandler A_1)
+          _SelleRixEvents_ProgressIndicatorStopEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_ProgressIndicatorStopDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_ProgressIndicatorStopDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -1232,45 +1131,42 @@ namespace SelleRix
         /// check.
         /// </summary>
         public void remove_ProgressIndicatorStop(
-          _SelleRixEvents_ProgressIndicatorStopEventHandler A_1)
+          _SelleRixEvents_ProgressIndicatorStopEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_ProgressIndicatorStopDelegate != null && aEventSinkHelper.m_ProgressIndicatorStopDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_ProgressIndicatorStopDelegate != null && aEventSinkHelper.m_ProgressIndicatorStopDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -1280,26 +1176,22 @@ namespace SelleRix
         /// shift whenever an earlier entry is removed.
         /// </summary>
         public void add_ProgressIndicatorSubTitle(
-          _SelleRixEvents_ProgressIndicatorSubTitleEventHandler A_1)
+          _SelleRixEvents_ProgressIndicatorSubTitleEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_ProgressIndicatorSubTitleDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_ProgressIndicatorSubTitleDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -1310,45 +1202,42 @@ namespace SelleRix
         /// list.
         /// </summary>
         public void remove_ProgressIndicatorSubTitle(
-          _SelleRixEvents_ProgressIndicatorSubTitleEventHandler A_1)
+          _SelleRixEvents_ProgressIndicatorSubTitleEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_ProgressIndicatorSubTitleDelegate != null && aEventSinkHelper.m_ProgressIndicatorSubTitleDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_ProgressIndicatorSubTitleDelegate != null && aEventSinkHelper.m_ProgressIndicatorSubTitleDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -1358,26 +1247,22 @@ namespace SelleRix
         /// the matching remove drops the sink from the list.
         /// </summary>
         public void add_ProgressIndicatorPercent(
-          _SelleRixEvents_ProgressIndicatorPercentEventHandler A_1)
+          _SelleRixEvents_ProgressIndicatorPercentEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_ProgressIndicatorPercentDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_ProgressIndicatorPercentDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -1387,45 +1272,42 @@ namespace SelleRix
         /// between the release and the clearing of the two fields.
         /// </summary>
         public void remove_ProgressIndicatorPercent(
-          _SelleRixEvents_ProgressIndicatorPercentEventHandler A_1)
+          _SelleRixEvents_ProgressIndicatorPercentEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_ProgressIndicatorPercentDelegate != null && aEventSinkHelper.m_ProgressIndicatorPercentDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_ProgressIndicatorPercentDelegate != null && aEventSinkHelper.m_ProgressIndicatorPercentDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -1435,26 +1317,22 @@ namespace SelleRix
         /// stored, because the sink is discarded.
         /// </summary>
         public void add_StatusLineChanging(
-          _SelleRixEvents_StatusLineChangingEventHandler A_1)
+          _SelleRixEvents_StatusLineChangingEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_StatusLineChangingDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_StatusLineChangingDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -1466,45 +1344,42 @@ namespace SelleRix
         /// Unadvise.
         /// </summary>
         public void remove_StatusLineChanging(
-          _SelleRixEvents_StatusLineChangingEventHandler A_1)
+          _SelleRixEvents_StatusLineChangingEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_StatusLineChangingDelegate != null && aEventSinkHelper.m_StatusLineChangingDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_StatusLineChangingDelegate != null && aEventSinkHelper.m_StatusLineChangingDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -1515,26 +1390,22 @@ namespace SelleRix
         /// point.
         /// </summary>
         public void add_DialogSubObjectChanged(
-          _SelleRixEvents_DialogSubObjectChangedEventHandler A_1)
+          _SelleRixEvents_DialogSubObjectChangedEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_DialogSubObjectChangedDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_DialogSubObjectChangedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -1544,45 +1415,42 @@ namespace SelleRix
         /// delegates are the same instance does not matter.
         /// </summary>
         public void remove_DialogSubObjectChanged(
-          _SelleRixEvents_DialogSubObjectChangedEventHandler A_1)
+          _SelleRixEvents_DialogSubObjectChangedEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_DialogSubObjectChangedDelegate != null && aEventSinkHelper.m_DialogSubObjectChangedDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_DialogSubObjectChangedDelegate != null && aEventSinkHelper.m_DialogSubObjectChangedDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -1591,26 +1459,22 @@ namespace SelleRix
         /// object, and interop exposes it to the connection point through a COM callable wrapper.
         /// </summary>
         public void add_GlobalModeChanged(
-          _SelleRixEvents_GlobalModeChangedEventHandler A_1)
+          _SelleRixEvents_GlobalModeChangedEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_GlobalModeChangedDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_GlobalModeChangedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -1620,48 +1484,45 @@ namespace SelleRix
         /// empties the list releases the connection.
         /// </summary>
         public void remove_GlobalModeChanged(
-          _SelleRixEvents_GlobalModeChangedEventHandler A_1)
+          _SelleRixEvents_GlobalModeChangedEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_GlobalModeChangedDelegate != null && aEventSinkHelper.m_GlobalModeChangedDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_GlobalModeChangedDelegate != null && aEventSinkHelper.m_GlobalModeChangedDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                // Example: if a LoadComplete sink is still listed when the
+                                // last GlobalModeChanged sink is removed, count is 2 here and
+                                // the connection stays.
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    // Example: if a LoadComplete sink is still listed when the
-                                    // last GlobalModeChanged sink is removed, count is 2 here and
-                                    // the connection stays.
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -1670,26 +1531,22 @@ namespace SelleRix
         /// connection-point check and the append run under the same lock, so the list used here is
         /// either the one Init has just created or the one already in use.
         /// </summary>
-        public void add_UndoRedoDon(_SelleRixEvents_UndoRedoDonEventHandler A_1)
+        public void add_UndoRedoDon(_SelleRixEvents_UndoRedoDonEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_UndoRedoDonDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_UndoRedoDonDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -1699,45 +1556,42 @@ namespace SelleRix
         /// NullReferenceException once the list has been discarded.
         /// </summary>
         public void remove_UndoRedoDon(
-          _SelleRixEvents_UndoRedoDonEventHandler A_1)
+          _SelleRixEvents_UndoRedoDonEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_UndoRedoDonDelegate != null && aEventSinkHelper.m_UndoRedoDonDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_UndoRedoDonDelegate != null && aEventSinkHelper.m_UndoRedoDonDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -1746,26 +1600,22 @@ namespace SelleRix
         /// LoadDialog and EndDialog handlers are added in that order, the list holds three sinks at
         /// indices 0, 1 and 2, each with its own cookie.
         /// </summary>
-        public void add_ProgramExit(_SelleRixEvents_ProgramExitEventHandler A_1)
+        public void add_ProgramExit(_SelleRixEvents_ProgramExitEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_ProgramExitDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_ProgramExitDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -1775,45 +1625,42 @@ namespace SelleRix
         /// because 3 is greater than 1. The LoadDialog and EndDialog sinks shift to indices 0 and
         /// 1.
         /// </summary>
-        public void remove_ProgramExit(_SelleRixEvents_ProgramExitEventHandler A_1)
+        public void remove_ProgramExit(_SelleRixEvents_ProgramExitEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_ProgramExitDelegate != null && aEventSinkHelper.m_ProgramExitDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_ProgramExitDelegate != null && aEventSinkHelper.m_ProgramExitDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -1822,26 +1669,22 @@ namespace SelleRix
         /// different LoadDialog handlers get two sinks, and removing one leaves the other
         /// registered.
         /// </summary>
-        public void add_LoadDialog(_SelleRixEvents_LoadDialogEventHandler A_1)
+        public void add_LoadDialog(_SelleRixEvents_LoadDialogEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_LoadDialogDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_LoadDialogDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -1850,45 +1693,42 @@ namespace SelleRix
         /// count is 2, index 0 holds the LoadDialog sink and matches, so it is removed and
         /// unadvised. The EndDialog sink remains alone and the connection stays open.
         /// </summary>
-        public void remove_LoadDialog(_SelleRixEvents_LoadDialogEventHandler A_1)
+        public void remove_LoadDialog(_SelleRixEvents_LoadDialogEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_LoadDialogDelegate != null && aEventSinkHelper.m_LoadDialogDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_LoadDialogDelegate != null && aEventSinkHelper.m_LoadDialogDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -1897,26 +1737,22 @@ namespace SelleRix
         /// the container, which is consulted only inside Init. Once connected, each add therefore
         /// costs a single COM call.
         /// </summary>
-        public void add_EndDialog(_SelleRixEvents_EndDialogEventHandler A_1)
+        public void add_EndDialog(_SelleRixEvents_EndDialogEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_EndDialogDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_EndDialogDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -1925,45 +1761,42 @@ namespace SelleRix
         /// is removed and unadvised, count &lt;= 1 holds, the connection point is released, and
         /// both fields are set to null.
         /// </summary>
-        public void remove_EndDialog(_SelleRixEvents_EndDialogEventHandler A_1)
+        public void remove_EndDialog(_SelleRixEvents_EndDialogEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_EndDialogDelegate != null && aEventSinkHelper.m_EndDialogDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_EndDialogDelegate != null && aEventSinkHelper.m_EndDialogDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -1972,26 +1805,22 @@ namespace SelleRix
         /// point that Init has just found stays stored with an empty list. A later add reuses it
         /// rather than calling Init again.
         /// </summary>
-        public void add_ExecuteMenuItem(_SelleRixEvents_ExecuteMenuItemEventHandler A_1)
+        public void add_ExecuteMenuItem(_SelleRixEvents_ExecuteMenuItemEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_ExecuteMenuItemDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_ExecuteMenuItemDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -2000,45 +1829,42 @@ namespace SelleRix
         /// left by that failed first add, reads count 0 and skips the loop, so this call neither
         /// unadvises nor releases anything.
         /// </summary>
-        public void remove_ExecuteMenuItem(_SelleRixEvents_ExecuteMenuItemEventHandler A_1)
+        public void remove_ExecuteMenuItem(_SelleRixEvents_ExecuteMenuItemEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_ExecuteMenuItemDelegate != null && aEventSinkHelper.m_ExecuteMenuItemDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_ExecuteMenuItemDelegate != null && aEventSinkHelper.m_ExecuteMenuItemDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -2046,26 +1872,22 @@ namespace SelleRix
         /// Subscribes a GotOneClick handler. The lock object is the provider instance itself, so
         /// any other code that locks on the same provider object also blocks these subscriptions.
         /// </summary>
-        public void add_GotOneClick(_SelleRixEvents_GotOneClickEventHandler A_1)
+        public void add_GotOneClick(_SelleRixEvents_GotOneClickEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_GotOneClickDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_GotOneClickDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -2074,45 +1896,42 @@ namespace SelleRix
         /// After Unadvise the list no longer refers to it, and it is left to the garbage collector
         /// once nothing else references it.
         /// </summary>
-        public void remove_GotOneClick(_SelleRixEvents_GotOneClickEventHandler A_1)
+        public void remove_GotOneClick(_SelleRixEvents_GotOneClickEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_GotOneClickDelegate != null && aEventSinkHelper.m_GotOneClickDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_GotOneClickDelegate != null && aEventSinkHelper.m_GotOneClickDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -2121,26 +1940,22 @@ namespace SelleRix
         /// and list, so two providers built on the same container hold separate registrations, and
         /// each releases only its own.
         /// </summary>
-        public void add_ButtonChange(_SelleRixEvents_ButtonChangeEventHandler A_1)
+        public void add_ButtonChange(_SelleRixEvents_ButtonChangeEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_ButtonChangeDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_ButtonChangeDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -2149,45 +1964,42 @@ namespace SelleRix
         /// a concurrent add from appending between the Count read and RemoveAt, so the captured
         /// count matches the list that is scanned.
         /// </summary>
-        public void remove_ButtonChange(_SelleRixEvents_ButtonChangeEventHandler A_1)
+        public void remove_ButtonChange(_SelleRixEvents_ButtonChangeEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_ButtonChangeDelegate != null && aEventSinkHelper.m_ButtonChangeDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_ButtonChangeDelegate != null && aEventSinkHelper.m_ButtonChangeDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -2197,26 +2009,22 @@ namespace SelleRix
         /// provider whose last subscription was removed has a null connection point, so this add
         /// runs Init before Advise.
         /// </summary>
-        public void add_HowMove(_SelleRixEvents_HowMoveEventHandler A_1)
+        public void add_HowMove(_SelleRixEvents_HowMoveEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_HowMoveDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_HowMoveDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -2225,45 +2033,42 @@ namespace SelleRix
         /// not match, because delegate equality includes the target object. Removal must use the
         /// same target object the add used.
         /// </summary>
-        public void remove_HowMove(_SelleRixEvents_HowMoveEventHandler A_1)
+        public void remove_HowMove(_SelleRixEvents_HowMoveEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_HowMoveDelegate != null && aEventSinkHelper.m_HowMoveDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_HowMoveDelegate != null && aEventSinkHelper.m_HowMoveDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -2273,26 +2078,22 @@ namespace SelleRix
         /// delegate there are two sinks, and any two removes with a delegate over that method end
         /// both.
         /// </summary>
-        public void add_HowInput(_SelleRixEvents_HowInputEventHandler A_1)
+        public void add_HowInput(_SelleRixEvents_HowInputEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_HowInputDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_HowInputDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -2300,45 +2101,42 @@ namespace SelleRix
         /// Removes a HowInput subscription. The scan is linear in the number of subscriptions
         /// across all events: with n sinks, a remove that finds no match reads all n entries.
         /// </summary>
-        public void remove_HowInput(_SelleRixEvents_HowInputEventHandler A_1)
+        public void remove_HowInput(_SelleRixEvents_HowInputEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_HowInputDelegate != null && aEventSinkHelper.m_HowInputDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_HowInputDelegate != null && aEventSinkHelper.m_HowInputDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -2347,26 +2145,22 @@ namespace SelleRix
         /// point. This code assumes nothing about its value beyond passing it back to Unadvise.
         /// </summary>
         public void add_SaveDialogDefaults(
-          _SelleRixEvents_SaveDialogDefaultsEventHandler A_1)
+          _SelleRixEvents_SaveDialogDefaultsEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_SaveDialogDefaultsDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_SaveDialogDefaultsDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -2376,45 +2170,42 @@ namespace SelleRix
         /// either way, the test means the list is now empty.
         /// </summary>
         public void remove_SaveDialogDefaults(
-          _SelleRixEvents_SaveDialogDefaultsEventHandler A_1)
+          _SelleRixEvents_SaveDialogDefaultsEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_SaveDialogDefaultsDelegate != null && aEventSinkHelper.m_SaveDialogDefaultsDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_SaveDialogDefaultsDelegate != null && aEventSinkHelper.m_SaveDialogDefaultsDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -2424,26 +2215,22 @@ namespace SelleRix
         /// the list entry needs the cookie.
         /// </summary>
         public void add_DialogActivation(
-          _SelleRixEvents_DialogActivationEventHandler A_1)
+          _SelleRixEvents_DialogActivationEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_DialogActivationDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_DialogActivationDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -2453,45 +2240,42 @@ namespace SelleRix
         /// released and set to null.
         /// </summary>
         public void remove_DialogActivation(
-          _SelleRixEvents_DialogActivationEventHandler A_1)
+          _SelleRixEvents_DialogActivationEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_DialogActivationDelegate != null && aEventSinkHelper.m_DialogActivationDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_DialogActivationDelegate != null && aEventSinkHelper.m_DialogActivationDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -2499,26 +2283,22 @@ namespace SelleRix
         /// Subscribes a LoadComplete handler. The append depends on the list existing, which holds
         /// because the Init call that set the connection point also created the list.
         /// </summary>
-        public void add_LoadComplete(_SelleRixEvents_LoadCompleteEventHandler A_1)
+        public void add_LoadComplete(_SelleRixEvents_LoadCompleteEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_LoadCompleteDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_LoadCompleteDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -2526,45 +2306,42 @@ namespace SelleRix
         /// Removes a LoadComplete subscription. Each call ends at most one subscription and returns
         /// no value, so the caller cannot tell whether a LoadComplete handler was found.
         /// </summary>
-        public void remove_LoadComplete(_SelleRixEvents_LoadCompleteEventHandler A_1)
+        public void remove_LoadComplete(_SelleRixEvents_LoadCompleteEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_LoadCompleteDelegate != null && aEventSinkHelper.m_LoadCompleteDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_LoadCompleteDelegate != null && aEventSinkHelper.m_LoadCompleteDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -2572,26 +2349,22 @@ namespace SelleRix
         /// Subscribes a LoadBuilding handler. Example of list growth: with 2 sinks already in the
         /// list, this add appends a third at index 2, and the next remove captures a count of 3.
         /// </summary>
-        public void add_LoadBuilding(_SelleRixEvents_LoadBuildingEventHandler A_1)
+        public void add_LoadBuilding(_SelleRixEvents_LoadBuildingEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_LoadBuildingDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_LoadBuildingDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -2600,45 +2373,42 @@ namespace SelleRix
         /// LoadBuilding sink at index 2, indices 0 and 1 fail the field check, index 2 matches and
         /// is removed, and the other two stay connected.
         /// </summary>
-        public void remove_LoadBuilding(_SelleRixEvents_LoadBuildingEventHandler A_1)
+        public void remove_LoadBuilding(_SelleRixEvents_LoadBuildingEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_LoadBuildingDelegate != null && aEventSinkHelper.m_LoadBuildingDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_LoadBuildingDelegate != null && aEventSinkHelper.m_LoadBuildingDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -2646,26 +2416,22 @@ namespace SelleRix
         /// Subscribes a LoadStart handler. The load and save handlers are independent
         /// subscriptions, each with its own sink and cookie, and they can be removed in any order.
         /// </summary>
-        public void add_LoadStart(_SelleRixEvents_LoadStartEventHandler A_1)
+        public void add_LoadStart(_SelleRixEvents_LoadStartEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_LoadStartDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_LoadStartDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -2674,45 +2440,42 @@ namespace SelleRix
         /// finds the entry wherever it sits, and only the size of the list decides whether the
         /// connection is released.
         /// </summary>
-        public void remove_LoadStart(_SelleRixEvents_LoadStartEventHandler A_1)
+        public void remove_LoadStart(_SelleRixEvents_LoadStartEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_LoadStartDelegate != null && aEventSinkHelper.m_LoadStartDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_LoadStartDelegate != null && aEventSinkHelper.m_LoadStartDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -2720,26 +2483,22 @@ namespace SelleRix
         /// Subscribes a SaveStart handler. Nothing here checks whether the handler is already
         /// listed; the Equals test appears only in the remove methods.
         /// </summary>
-        public void add_SaveStart(_SelleRixEvents_SaveStartEventHandler A_1)
+        public void add_SaveStart(_SelleRixEvents_SaveStartEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_SaveStartDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_SaveStartDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -2748,45 +2507,42 @@ namespace SelleRix
         /// after the entry has already been removed from the list, and the finally block still
         /// releases the monitor.
         /// </summary>
-        public void remove_SaveStart(_SelleRixEvents_SaveStartEventHandler A_1)
+        public void remove_SaveStart(_SelleRixEvents_SaveStartEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_SaveStartDelegate != null && aEventSinkHelper.m_SaveStartDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_SaveStartDelegate != null && aEventSinkHelper.m_SaveStartDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -2795,26 +2551,22 @@ namespace SelleRix
         /// one monitor, so this add changes the count that any later remove, for any event, will
         /// capture.
         /// </summary>
-        public void add_SaveBuilding(_SelleRixEvents_SaveBuildingEventHandler A_1)
+        public void add_SaveBuilding(_SelleRixEvents_SaveBuildingEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_SaveBuildingDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_SaveBuildingDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -2823,45 +2575,42 @@ namespace SelleRix
         /// handlers, only the sink equal to the argument is removed, and the other keeps its
         /// registration.
         /// </summary>
-        public void remove_SaveBuilding(_SelleRixEvents_SaveBuildingEventHandler A_1)
+        public void remove_SaveBuilding(_SelleRixEvents_SaveBuildingEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_SaveBuildingDelegate != null && aEventSinkHelper.m_SaveBuildingDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_SaveBuildingDelegate != null && aEventSinkHelper.m_SaveBuildingDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -2870,26 +2619,22 @@ namespace SelleRix
         /// has been removed, this add finds the connection point null, Init looks it up again
         /// through the container, and the new sink becomes index 0 of a new list.
         /// </summary>
-        public void add_HowSnap(_SelleRixEvents_HowSnapEventHandler A_1)
+        public void add_HowSnap(_SelleRixEvents_HowSnapEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_HowSnapDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_HowSnapDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -2897,45 +2642,42 @@ namespace SelleRix
         /// Removes a HowSnap subscription. The loop is a do-while guarded by 0 &lt; count, so its
         /// body runs at least once exactly when the list has entries.
         /// </summary>
-        public void remove_HowSnap(_SelleRixEvents_HowSnapEventHandler A_1)
+        public void remove_HowSnap(_SelleRixEvents_HowSnapEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_HowSnapDelegate != null && aEventSinkHelper.m_HowSnapDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_HowSnapDelegate != null && aEventSinkHelper.m_HowSnapDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -2944,26 +2686,22 @@ namespace SelleRix
         /// it only stores it on the sink that it advises with the connection point.
         /// </summary>
         public void add_HowStatusLineRedraw(
-          _SelleRixEvents_HowStatusLineRedrawEventHandler A_1)
+          _SelleRixEvents_HowStatusLineRedrawEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_HowStatusLineRedrawDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_HowStatusLineRedrawDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -2973,45 +2711,42 @@ namespace SelleRix
         /// dereferences null.
         /// </summary>
         public void remove_HowStatusLineRedraw(
-          _SelleRixEvents_HowStatusLineRedrawEventHandler A_1)
+          _SelleRixEvents_HowStatusLineRedrawEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_HowStatusLineRedrawDelegate != null && aEventSinkHelper.m_HowStatusLineRedrawDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_HowStatusLineRedrawDelegate != null && aEventSinkHelper.m_HowStatusLineRedrawDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -3019,26 +2754,22 @@ namespace SelleRix
         /// Subscribes a ProjectClosed handler. The subscription lasts until remove_ProjectClosed is
         /// called with an equal delegate; no add method ends an earlier subscription.
         /// </summary>
-        public void add_ProjectClosed(_SelleRixEvents_ProjectClosedEventHandler A_1)
+        public void add_ProjectClosed(_SelleRixEvents_ProjectClosedEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_ProjectClosedDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_ProjectClosedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -3047,45 +2778,42 @@ namespace SelleRix
         /// ProjectChange sink: removing ProjectClosed reads count 2 and keeps the connection;
         /// removing ProjectChange afterwards reads count 1 and releases it.
         /// </summary>
-        public void remove_ProjectClosed(_SelleRixEvents_ProjectClosedEventHandler A_1)
+        public void remove_ProjectClosed(_SelleRixEvents_ProjectClosedEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_ProjectClosedDelegate != null && aEventSinkHelper.m_ProjectClosedDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_ProjectClosedDelegate != null && aEventSinkHelper.m_ProjectClosedDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -3095,26 +2823,22 @@ namespace SelleRix
         /// sink.
         /// </summary>
         public void add_Graphics2DDoubleClick(
-          _SelleRixEvents_Graphics2DDoubleClickEventHandler A_1)
+          _SelleRixEvents_Graphics2DDoubleClickEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_Graphics2DDoubleClickDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_Graphics2DDoubleClickDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -3124,45 +2848,42 @@ namespace SelleRix
         /// this class writes that field.
         /// </summary>
         public void remove_Graphics2DDoubleClick(
-          _SelleRixEvents_Graphics2DDoubleClickEventHandler A_1)
+          _SelleRixEvents_Graphics2DDoubleClickEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_Graphics2DDoubleClickDelegate != null && aEventSinkHelper.m_Graphics2DDoubleClickDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_Graphics2DDoubleClickDelegate != null && aEventSinkHelper.m_Graphics2DDoubleClickDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -3172,26 +2893,22 @@ namespace SelleRix
         /// others on this instance.
         /// </summary>
         public void add_Graphics2DSelectionChanged(
-          _SelleRixEvents_Graphics2DSelectionChangedEventHandler A_1)
+          _SelleRixEvents_Graphics2DSelectionChangedEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_Graphics2DSelectionChangedDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_Graphics2DSelectionChangedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -3201,45 +2918,42 @@ namespace SelleRix
         /// 5, at most indices 0 to 4 are examined.
         /// </summary>
         public void remove_Graphics2DSelectionChanged(
-          _SelleRixEvents_Graphics2DSelectionChangedEventHandler A_1)
+          _SelleRixEvents_Graphics2DSelectionChangedEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_Graphics2DSelectionChangedDelegate != null && aEventSinkHelper.m_Graphics2DSelectionChangedDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_Graphics2DSelectionChangedDelegate != null && aEventSinkHelper.m_Graphics2DSelectionChangedDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -3248,26 +2962,22 @@ namespace SelleRix
         /// the connection point checks whether the sink supports the outgoing interface. If it does
         /// not, Advise fails, the call throws, and the sink is dropped without being listed.
         /// </summary>
-        public void add_Graphics2DDeleted(_SelleRixEvents_Graphics2DDeletedEventHandler A_1)
+        public void add_Graphics2DDeleted(_SelleRixEvents_Graphics2DDeletedEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_Graphics2DDeletedDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_Graphics2DDeletedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -3276,45 +2986,42 @@ namespace SelleRix
         /// the finally block and Monitor.Exit; nothing else in the method runs after a removal.
         /// </summary>
         public void remove_Graphics2DDeleted(
-          _SelleRixEvents_Graphics2DDeletedEventHandler A_1)
+          _SelleRixEvents_Graphics2DDeletedEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_Graphics2DDeletedDelegate != null && aEventSinkHelper.m_Graphics2DDeletedDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_Graphics2DDeletedDelegate != null && aEventSinkHelper.m_Graphics2DDeletedDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -3323,26 +3030,22 @@ namespace SelleRix
         /// by the matching remove connects and then releases, which leaves the provider unconnected
         /// again as before.
         /// </summary>
-        public void add_Graphics2DMove(_SelleRixEvents_Graphics2DMoveEventHandler A_1)
+        public void add_Graphics2DMove(_SelleRixEvents_Graphics2DMoveEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_Graphics2DMoveDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_Graphics2DMoveDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -3352,45 +3055,42 @@ namespace SelleRix
         /// remove ends the subscription and the second finds either no match or a null list.
         /// </summary>
         public void remove_Graphics2DMove(
-          _SelleRixEvents_Graphics2DMoveEventHandler A_1)
+          _SelleRixEvents_Graphics2DMoveEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_Graphics2DMoveDelegate != null && aEventSinkHelper.m_Graphics2DMoveDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_Graphics2DMoveDelegate != null && aEventSinkHelper.m_Graphics2DMoveDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -3400,26 +3100,22 @@ namespace SelleRix
         /// point.
         /// </summary>
         public void add_Graphics2DEndMoving(
-          _SelleRixEvents_Graphics2DEndMovingEventHandler A_1)
+          _SelleRixEvents_Graphics2DEndMovingEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_Graphics2DEndMovingDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_Graphics2DEndMovingDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -3429,45 +3125,42 @@ namespace SelleRix
         /// the field.
         /// </summary>
         public void remove_Graphics2DEndMoving(
-          _SelleRixEvents_Graphics2DEndMovingEventHandler A_1)
+          _SelleRixEvents_Graphics2DEndMovingEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_Graphics2DEndMovingDelegate != null && aEventSinkHelper.m_Graphics2DEndMovingDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_Graphics2DEndMovingDelegate != null && aEventSinkHelper.m_Graphics2DEndMovingDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -3476,26 +3169,22 @@ namespace SelleRix
         /// connects when something subscribes, never just by being constructed.
         /// </summary>
         public void add_NewCurrentProject(
-          _SelleRixEvents_NewCurrentProjectEventHandler A_1)
+          _SelleRixEvents_NewCurrentProjectEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_NewCurrentProjectDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_NewCurrentProjectDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -3505,45 +3194,42 @@ namespace SelleRix
         /// sink for another event remains.
         /// </summary>
         public void remove_NewCurrentProject(
-          _SelleRixEvents_NewCurrentProjectEventHandler A_1)
+          _SelleRixEvents_NewCurrentProjectEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_NewCurrentProjectDelegate != null && aEventSinkHelper.m_NewCurrentProjectDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_NewCurrentProjectDelegate != null && aEventSinkHelper.m_NewCurrentProjectDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -3552,26 +3238,22 @@ namespace SelleRix
         /// shrinks by one per successful remove; no limit is applied to its size.
         /// </summary>
         public void add_Graphics2DStartMoving(
-          _SelleRixEvents_Graphics2DStartMovingEventHandler A_1)
+          _SelleRixEvents_Graphics2DStartMovingEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_Graphics2DStartMovingDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_Graphics2DStartMovingDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -3581,45 +3263,42 @@ namespace SelleRix
         /// list.
         /// </summary>
         public void remove_Graphics2DStartMoving(
-          _SelleRixEvents_Graphics2DStartMovingEventHandler A_1)
+          _SelleRixEvents_Graphics2DStartMovingEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_Graphics2DStartMovingDelegate != null && aEventSinkHelper.m_Graphics2DStartMovingDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_Graphics2DStartMovingDelegate != null && aEventSinkHelper.m_Graphics2DStartMovingDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -3629,26 +3308,22 @@ namespace SelleRix
         /// growing.
         /// </summary>
         public void add_InputModeChanged(
-          _SelleRixEvents_InputModeChangedEventHandler A_1)
+          _SelleRixEvents_InputModeChangedEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_InputModeChangedDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_InputModeChangedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -3658,45 +3333,42 @@ namespace SelleRix
         /// point and the clearing of both fields.
         /// </summary>
         public void remove_InputModeChanged(
-          _SelleRixEvents_InputModeChangedEventHandler A_1)
+          _SelleRixEvents_InputModeChangedEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_InputModeChangedDelegate != null && aEventSinkHelper.m_InputModeChangedDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_InputModeChangedDelegate != null && aEventSinkHelper.m_InputModeChangedDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -3704,26 +3376,22 @@ namespace SelleRix
         /// Subscribes a ProjectChange handler. The handler reference is stored as given, so the
         /// later Equals check compares against exactly this stored delegate.
         /// </summary>
-        public void add_ProjectChange(_SelleRixEvents_ProjectChangeEventHandler A_1)
+        public void add_ProjectChange(_SelleRixEvents_ProjectChangeEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_ProjectChangeDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_ProjectChangeDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -3733,45 +3401,42 @@ namespace SelleRix
         /// instead of the one they first passed.
         /// </summary>
         public void remove_ProjectChange(
-          _SelleRixEvents_ProjectChangeEventHandler A_1)
+          _SelleRixEvents_ProjectChangeEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_ProjectChangeDelegate != null && aEventSinkHelper.m_ProjectChangeDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_ProjectChangeDelegate != null && aEventSinkHelper.m_ProjectChangeDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -3780,26 +3445,22 @@ namespace SelleRix
         /// advised and listed. A sink that is listed but not advised cannot arise, because the
         /// append comes last.
         /// </summary>
-        public void add_ChangeNotify(_SelleRixEvents_ChangeNotifyEventHandler A_1)
+        public void add_ChangeNotify(_SelleRixEvents_ChangeNotifyEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_ChangeNotifyDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_ChangeNotifyDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -3809,45 +3470,42 @@ namespace SelleRix
         /// happens only inside the match branch.
         /// </summary>
         public void remove_ChangeNotify(
-          _SelleRixEvents_ChangeNotifyEventHandler A_1)
+          _SelleRixEvents_ChangeNotifyEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_ChangeNotifyDelegate != null && aEventSinkHelper.m_ChangeNotifyDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_ChangeNotifyDelegate != null && aEventSinkHelper.m_ChangeNotifyDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -3857,26 +3515,22 @@ namespace SelleRix
         /// never matched when removing from the other.
         /// </summary>
         public void add_Object3DDoubleClicked(
-          _SelleRixEvents_Object3DDoubleClickedEventHandler A_1)
+          _SelleRixEvents_Object3DDoubleClickedEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_Object3DDoubleClickedDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_Object3DDoubleClickedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -3886,45 +3540,42 @@ namespace SelleRix
         /// matching sink is examined and removed.
         /// </summary>
         public void remove_Object3DDoubleClicked(
-          _SelleRixEvents_Object3DDoubleClickedEventHandler A_1)
+          _SelleRixEvents_Object3DDoubleClickedEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_Object3DDoubleClickedDelegate != null && aEventSinkHelper.m_Object3DDoubleClickedDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_Object3DDoubleClickedDelegate != null && aEventSinkHelper.m_Object3DDoubleClickedDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -3932,26 +3583,22 @@ namespace SelleRix
         /// Subscribes a TextureDropped handler, separate from WorldObject3DTextureDropped; each of
         /// the two has its own field on the sink and its own remove method.
         /// </summary>
-        public void add_TextureDropped(_SelleRixEvents_TextureDroppedEventHandler A_1)
+        public void add_TextureDropped(_SelleRixEvents_TextureDroppedEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_TextureDroppedDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_TextureDroppedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -3960,45 +3607,42 @@ namespace SelleRix
         /// unconnected but still usable: later adds reconnect through the container held since
         /// construction.
         /// </summary>
-        public void remove_TextureDropped(_SelleRixEvents_TextureDroppedEventHandler A_1)
+        public void remove_TextureDropped(_SelleRixEvents_TextureDroppedEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_TextureDroppedDelegate != null && aEventSinkHelper.m_TextureDroppedDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_TextureDroppedDelegate != null && aEventSinkHelper.m_TextureDroppedDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -4008,26 +3652,22 @@ namespace SelleRix
         /// time other subscribers wait.
         /// </summary>
         public void add_Graphics2DStoryHeightsChanged(
-          _SelleRixEvents_Graphics2DStoryHeightsChangedEventHandler A_1)
+          _SelleRixEvents_Graphics2DStoryHeightsChangedEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_Graphics2DStoryHeightsChangedDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_Graphics2DStoryHeightsChangedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -4036,45 +3676,42 @@ namespace SelleRix
         /// under the lock, so concurrent adds and removes wait for it to return.
         /// </summary>
         public void remove_Graphics2DStoryHeightsChanged(
-          _SelleRixEvents_Graphics2DStoryHeightsChangedEventHandler A_1)
+          _SelleRixEvents_Graphics2DStoryHeightsChangedEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_Graphics2DStoryHeightsChangedDelegate != null && aEventSinkHelper.m_Graphics2DStoryHeightsChangedDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_Graphics2DStoryHeightsChangedDelegate != null && aEventSinkHelper.m_Graphics2DStoryHeightsChangedDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -4084,26 +3721,22 @@ namespace SelleRix
         /// them to keep them consistent.
         /// </summary>
         public void add_Graphics2DObjectTransform(
-          _SelleRixEvents_Graphics2DObjectTransformEventHandler A_1)
+          _SelleRixEvents_Graphics2DObjectTransformEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
-                {
-                    if (this.m_ConnectionPoint == null)
-                        this.Init();
-                    _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)eventSinkHelper, out pdwCookie);
-                    eventSinkHelper.m_dwCookie = pdwCookie;
-                    eventSinkHelper.m_Graphics2DObjectTransformDelegate = A_1;
-                    int num = this.m_aEventSinkHelpers.Add((object)eventSinkHelper);
-                }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+                if (this.m_ConnectionPoint == null)
+                    this.Init();
+                _SelleRixEvents_SinkHelper eventSinkHelper = new _SelleRixEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out int pdwCookie);
+                eventSinkHelper.m_dwCookie = pdwCookie;
+                eventSinkHelper.m_Graphics2DObjectTransformDelegate = handler;
+                this.m_aEventSinkHelpers.Add(eventSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -4113,45 +3746,42 @@ namespace SelleRix
         /// identical across all of them for the release-on-empty behaviour to hold.
         /// </summary>
         public void remove_Graphics2DObjectTransform(
-          _SelleRixEvents_Graphics2DObjectTransformEventHandler A_1)
+          _SelleRixEvents_Graphics2DObjectTransformEventHandler handler)
         {
-            checked
+            Monitor.Enter(this);
+            try
             {
-                Monitor.Enter((object)this);
-                try
+                if (this.m_aEventSinkHelpers != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        int index = 0;
-                        if (0 < count)
+                        do
                         {
-                            do
+                            _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (aEventSinkHelper.m_Graphics2DObjectTransformDelegate != null && aEventSinkHelper.m_Graphics2DObjectTransformDelegate.Equals(handler))
                             {
-                                _SelleRixEvents_SinkHelper aEventSinkHelper = (_SelleRixEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                                if (aEventSinkHelper.m_Graphics2DObjectTransformDelegate != null && aEventSinkHelper.m_Graphics2DObjectTransformDelegate.Equals((object)A_1))
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                                if (count <= 1)
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(index);
-                                    this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
-                                    if (count <= 1)
-                                    {
-                                        Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                        this.m_ConnectionPoint = (IConnectionPoint)null;
-                                        this.m_aEventSinkHelpers = (ArrayList)null;
-                                        break;
-                                    }
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                ++index;
+                                break;
                             }
-                            while (index < count);
+                            ++index;
                         }
+                        while (index < count);
                     }
                 }
-                finally
-                {
-                    Monitor.Exit((object)this);
-                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -4161,7 +3791,7 @@ namespace SelleRix
         /// that interface; for a COM object, the object's QueryInterface answers the cast. A null
         /// argument is accepted here and fails only later, when the first add calls Init.
         /// </summary>
-        public _SelleRixEvents_EventProvider(object A_1) => this.m_ConnectionPointContainer = (IConnectionPointContainer)A_1;
+        public _SelleRixEvents_EventProvider(object connectionPointContainer) => this.m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
 
         /// <summary>
         /// Runs Finalize directly and then calls GC.SuppressFinalize, so the garbage collector does
@@ -4170,7 +3800,7 @@ namespace SelleRix
         public void Dispose()
         {
             this.Finalize();
-            GC.SuppressFinalize((object)this);
+            GC.SuppressFinalize(this);
         }
     }
 }
