@@ -117,471 +117,419 @@ namespace SelleRix
 
         public int m_dwCookie;
 
-        public void RoofDoubleClicked(ref bool a)
+        public void RoofDoubleClicked(ref bool showDialog)
         {
-            if ((this.m_RoofDoubleClickedDelegate != null))
+            if (this.m_RoofDoubleClickedDelegate != null)
             {
-                this.m_RoofDoubleClickedDelegate(ref a);
-                return;
+                this.m_RoofDoubleClickedDelegate(ref showDialog);
             }
         }
 
-        public void UserPanelAdjustSize(int a, ref int b, ref int c, ref bool d)
+        public void UserPanelAdjustSize(int ButtonInfo, ref int width, ref int height, ref bool ok)
         {
-            if ((this.m_UserPanelAdjustSizeDelegate != null))
+            if (this.m_UserPanelAdjustSizeDelegate != null)
             {
-                this.m_UserPanelAdjustSizeDelegate(a, ref b, ref c, ref d);
-                return;
+                this.m_UserPanelAdjustSizeDelegate(ButtonInfo, ref width, ref height, ref ok);
             }
         }
 
-        public void UserPanelPosChanged(int a, int b, int c, int d, int e)
+        public void UserPanelPosChanged(int ButtonInfo, int left, int top, int right, int bottom)
         {
-            if ((this.m_UserPanelPosChangedDelegate != null))
+            if (this.m_UserPanelPosChangedDelegate != null)
             {
-                this.m_UserPanelPosChangedDelegate(a, b, c, d, e);
-                return;
+                this.m_UserPanelPosChangedDelegate(ButtonInfo, left, top, right, bottom);
             }
         }
 
-        public void UserPanelRightClicked(int a)
+        public void UserPanelRightClicked(int ButtonInfo)
         {
-            if ((this.m_UserPanelRightClickedDelegate != null))
+            if (this.m_UserPanelRightClickedDelegate != null)
             {
-                this.m_UserPanelRightClickedDelegate(a);
-                return;
+                this.m_UserPanelRightClickedDelegate(ButtonInfo);
             }
         }
 
-        public void ExternalViewsVisibilityChanged(int a)
+        public void ExternalViewsVisibilityChanged(int newVisibility)
         {
-            if ((this.m_ExternalViewsVisibilityChangedDelegate != null))
+            if (this.m_ExternalViewsVisibilityChangedDelegate != null)
             {
-                this.m_ExternalViewsVisibilityChangedDelegate(a);
-                return;
+                this.m_ExternalViewsVisibilityChangedDelegate(newVisibility);
             }
         }
 
-        public void Object3DInserted(Object3D a, WallSegment b, Object3D c, ref object d, ref bool e)
+        public void Object3DInserted(Object3D obj, WallSegment SnapWallSeg, Object3D snapObj, ref object Position, ref bool PositionChanged)
         {
-            if ((this.m_Object3DInsertedDelegate != null))
+            if (this.m_Object3DInsertedDelegate != null)
             {
-                this.m_Object3DInsertedDelegate(a, b, c, ref d, ref e);
-                return;
+                this.m_Object3DInsertedDelegate(obj, SnapWallSeg, snapObj, ref Position, ref PositionChanged);
             }
         }
 
-        public void WorldObject3DDoubleClicked(Object3D a, Object3D b, int c, ref bool d)
+        public void WorldObject3DDoubleClicked(Object3D selObj, Object3D clickedObj, int objectPartID, ref bool Modified)
         {
-            if ((this.m_WorldObject3DDoubleClickedDelegate != null))
+            if (this.m_WorldObject3DDoubleClickedDelegate != null)
             {
-                this.m_WorldObject3DDoubleClickedDelegate(a, b, c, ref d);
-                return;
+                this.m_WorldObject3DDoubleClickedDelegate(selObj, clickedObj, objectPartID, ref Modified);
             }
         }
 
-        public void WorldObject3DMoved(Object3D a, WallSegment b, Object3D c, object d)
+        public void WorldObject3DMoved(Object3D obj, WallSegment snappingWallSeg, Object3D snappingObject, object MC_WC)
         {
-            if ((this.m_WorldObject3DMovedDelegate != null))
+            if (this.m_WorldObject3DMovedDelegate != null)
             {
-                this.m_WorldObject3DMovedDelegate(a, b, c, d);
-                return;
+                this.m_WorldObject3DMovedDelegate(obj, snappingWallSeg, snappingObject, MC_WC);
             }
         }
 
-        public void WorldObject3DTextureDropped(Object3D a, int b, float c, float d, float e, Material f, int g, string h, string i, ref bool j)
+        public void WorldObject3DTextureDropped(Object3D obj, int @event, float hitX, float hitY, float hitZ, Material pickedMat, int objectPartID, string oldTexName, string newTexName, ref bool mayDrop)
         {
-            if ((this.m_WorldObject3DTextureDroppedDelegate != null))
+            if (this.m_WorldObject3DTextureDroppedDelegate != null)
             {
-                this.m_WorldObject3DTextureDroppedDelegate(a, b, c, d, e, f, g, h, i, ref j);
-                return;
+                this.m_WorldObject3DTextureDroppedDelegate(obj, @event, hitX, hitY, hitZ, pickedMat, objectPartID, oldTexName, newTexName, ref mayDrop);
             }
         }
 
-        public void WorldObject3DMaterialDropped(Object3D a, int b, float c, float d, float e, Material f, int g, Material h, Material i, ref bool j)
+        public void WorldObject3DMaterialDropped(Object3D obj, int @event, float hitX, float hitY, float hitZ, Material pickedMat, int objectPartID, Material oldMat, Material newMat, ref bool mayDrop)
         {
-            if ((this.m_WorldObject3DMaterialDroppedDelegate != null))
+            if (this.m_WorldObject3DMaterialDroppedDelegate != null)
             {
-                this.m_WorldObject3DMaterialDroppedDelegate(a, b, c, d, e, f, g, h, i, ref j);
-                return;
+                this.m_WorldObject3DMaterialDroppedDelegate(obj, @event, hitX, hitY, hitZ, pickedMat, objectPartID, oldMat, newMat, ref mayDrop);
             }
         }
 
-        public void NewMacroInterface(string a)
+        public void NewMacroInterface(string newInterfaceGUID)
         {
-            if ((this.m_NewMacroInterfaceDelegate != null))
+            if (this.m_NewMacroInterfaceDelegate != null)
             {
-                this.m_NewMacroInterfaceDelegate(a);
-                return;
+                this.m_NewMacroInterfaceDelegate(newInterfaceGUID);
             }
         }
 
-        public void ConstructiveElementMoves(object a, int b, float c, float d, float e, float f, float g, Wall h, WallSegment i, float j, float k, WallSegment l, float m, float n, float o, bool p)
+        public void ConstructiveElementMoves(object movingObject, int movingObjTypeCode, float posX, float posY, float width, float height, float ParapetHeight, Wall theWall, WallSegment LeftSegment, float leftDist0, float leftDist1, WallSegment RightSegment, float rightDist0, float rightDist1, float referenceDistance, bool fits)
         {
-            if ((this.m_ConstructiveElementMovesDelegate != null))
+            if (this.m_ConstructiveElementMovesDelegate != null)
             {
-                this.m_ConstructiveElementMovesDelegate(a, b, c, d, e, f, g, h, i, j, k, l, m, n, o, p);
-                return;
+                this.m_ConstructiveElementMovesDelegate(movingObject, movingObjTypeCode, posX, posY, width, height, ParapetHeight, theWall, LeftSegment, leftDist0, leftDist1, RightSegment, rightDist0, rightDist1, referenceDistance, fits);
             }
         }
 
-        public void ProgressIndicatorStart(string a, int b, ref bool c)
+        public void ProgressIndicatorStart(string Title, int percent, ref bool handled)
         {
-            if ((this.m_ProgressIndicatorStartDelegate != null))
+            if (this.m_ProgressIndicatorStartDelegate != null)
             {
-                this.m_ProgressIndicatorStartDelegate(a, b, ref c);
-                return;
+                this.m_ProgressIndicatorStartDelegate(Title, percent, ref handled);
             }
         }
 
         public void ProgressIndicatorStop()
         {
-            if ((this.m_ProgressIndicatorStopDelegate != null))
+            if (this.m_ProgressIndicatorStopDelegate != null)
             {
                 this.m_ProgressIndicatorStopDelegate();
-                return;
             }
         }
 
-        public void ProgressIndicatorSubTitle(string a, ref bool b)
+        public void ProgressIndicatorSubTitle(string SubTitle, ref bool handled)
         {
-            if ((this.m_ProgressIndicatorSubTitleDelegate != null))
+            if (this.m_ProgressIndicatorSubTitleDelegate != null)
             {
-                this.m_ProgressIndicatorSubTitleDelegate(a, ref b);
-                return;
+                this.m_ProgressIndicatorSubTitleDelegate(SubTitle, ref handled);
             }
         }
 
-        public void ProgressIndicatorPercent(int a, ref bool b)
+        public void ProgressIndicatorPercent(int percent, ref bool handled)
         {
-            if ((this.m_ProgressIndicatorPercentDelegate != null))
+            if (this.m_ProgressIndicatorPercentDelegate != null)
             {
-                this.m_ProgressIndicatorPercentDelegate(a, ref b);
-                return;
+                this.m_ProgressIndicatorPercentDelegate(percent, ref handled);
             }
         }
 
-        public void StatusLineChanging(string a, ref bool b)
+        public void StatusLineChanging(string Text, ref bool handled)
         {
-            if ((this.m_StatusLineChangingDelegate != null))
+            if (this.m_StatusLineChangingDelegate != null)
             {
-                this.m_StatusLineChangingDelegate(a, ref b);
-                return;
+                this.m_StatusLineChangingDelegate(Text, ref handled);
             }
         }
 
-        public void DialogSubObjectChanged(int a, int b, int c)
+        public void DialogSubObjectChanged(int dlgId, int SelleRixDlgToken, int newSubobjectIndex)
         {
-            if ((this.m_DialogSubObjectChangedDelegate != null))
+            if (this.m_DialogSubObjectChangedDelegate != null)
             {
-                this.m_DialogSubObjectChangedDelegate(a, b, c);
-                return;
+                this.m_DialogSubObjectChangedDelegate(dlgId, SelleRixDlgToken, newSubobjectIndex);
             }
         }
 
-        public void GlobalModeChanged(int a, AC_Submodi b)
+        public void GlobalModeChanged(int newMainMode, AC_Submodi newSubMode)
         {
-            if ((this.m_GlobalModeChangedDelegate != null))
+            if (this.m_GlobalModeChangedDelegate != null)
             {
-                this.m_GlobalModeChangedDelegate(a, b);
-                return;
+                this.m_GlobalModeChangedDelegate(newMainMode, newSubMode);
             }
         }
 
-        public void UndoRedoDon(bool a)
+        public void UndoRedoDon(bool wasUndo)
         {
-            if ((this.m_UndoRedoDonDelegate != null))
+            if (this.m_UndoRedoDonDelegate != null)
             {
-                this.m_UndoRedoDonDelegate(a);
-                return;
+                this.m_UndoRedoDonDelegate(wasUndo);
             }
         }
 
         public void ProgramExit()
         {
-            if ((this.m_ProgramExitDelegate != null))
+            if (this.m_ProgramExitDelegate != null)
             {
                 this.m_ProgramExitDelegate();
-                return;
             }
         }
 
-        public void LoadDialog(int a, int b, object c)
+        public void LoadDialog(int dialogID, int SelleRixDlgToken, object dialogObject)
         {
-            if ((this.m_LoadDialogDelegate != null))
+            if (this.m_LoadDialogDelegate != null)
             {
-                this.m_LoadDialogDelegate(a, b, c);
-                return;
+                this.m_LoadDialogDelegate(dialogID, SelleRixDlgToken, dialogObject);
             }
         }
 
-        public void EndDialog(int a, bool b)
+        public void EndDialog(int dialogID, bool ok)
         {
-            if ((this.m_EndDialogDelegate != null))
+            if (this.m_EndDialogDelegate != null)
             {
-                this.m_EndDialogDelegate(a, b);
-                return;
+                this.m_EndDialogDelegate(dialogID, ok);
             }
         }
 
-        public void ExecuteMenuItem(int a)
+        public void ExecuteMenuItem(int menuId)
         {
-            if ((this.m_ExecuteMenuItemDelegate != null))
+            if (this.m_ExecuteMenuItemDelegate != null)
             {
-                this.m_ExecuteMenuItemDelegate(a);
-                return;
+                this.m_ExecuteMenuItemDelegate(menuId);
             }
         }
 
-        public void GotOneClick(bool a, float b, float c, int d)
+        public void GotOneClick(bool valid, float x, float y, int id)
         {
-            if ((this.m_GotOneClickDelegate != null))
+            if (this.m_GotOneClickDelegate != null)
             {
-                this.m_GotOneClickDelegate(a, b, c, d);
-                return;
+                this.m_GotOneClickDelegate(valid, x, y, id);
             }
         }
 
-        public void ButtonChange(int a, int b, int c, bool d, bool e, bool f)
+        public void ButtonChange(int btnId, int evnt, int selectedIndex, bool pressed, bool visible, bool enabled)
         {
-            if ((this.m_ButtonChangeDelegate != null))
+            if (this.m_ButtonChangeDelegate != null)
             {
-                this.m_ButtonChangeDelegate(a, b, c, d, e, f);
-                return;
+                this.m_ButtonChangeDelegate(btnId, evnt, selectedIndex, pressed, visible, enabled);
             }
         }
 
-        public void HowMove(int a, float b, float c, int d)
+        public void HowMove(int btnId, float x, float y, int viewHandle)
         {
-            if ((this.m_HowMoveDelegate != null))
+            if (this.m_HowMoveDelegate != null)
             {
-                this.m_HowMoveDelegate(a, b, c, d);
-                return;
+                this.m_HowMoveDelegate(btnId, x, y, viewHandle);
             }
         }
 
-        public void HowInput(int a, float b, float c, float d, float e, int f, object g)
+        public void HowInput(int btnId, float x, float y, float dirX, float dirY, int state, object CutView)
         {
-            if ((this.m_HowInputDelegate != null))
+            if (this.m_HowInputDelegate != null)
             {
-                this.m_HowInputDelegate(a, b, c, d, e, f, g);
-                return;
+                this.m_HowInputDelegate(btnId, x, y, dirX, dirY, state, CutView);
             }
         }
 
-        public void SaveDialogDefaults(int a, int b)
+        public void SaveDialogDefaults(int dlgId, int token)
         {
-            if ((this.m_SaveDialogDefaultsDelegate != null))
+            if (this.m_SaveDialogDefaultsDelegate != null)
             {
-                this.m_SaveDialogDefaultsDelegate(a, b);
-                return;
+                this.m_SaveDialogDefaultsDelegate(dlgId, token);
             }
         }
 
-        public void DialogActivation(int a, int b, int c, bool d)
+        public void DialogActivation(int dlgId, int SelleRixDlgToken, int subObjectCount, bool activated)
         {
-            if ((this.m_DialogActivationDelegate != null))
+            if (this.m_DialogActivationDelegate != null)
             {
-                this.m_DialogActivationDelegate(a, b, c, d);
-                return;
+                this.m_DialogActivationDelegate(dlgId, SelleRixDlgToken, subObjectCount, activated);
             }
         }
 
-        public void LoadComplete(bool a)
+        public void LoadComplete(bool successfull)
         {
-            if ((this.m_LoadCompleteDelegate != null))
+            if (this.m_LoadCompleteDelegate != null)
             {
-                this.m_LoadCompleteDelegate(a);
-                return;
+                this.m_LoadCompleteDelegate(successfull);
             }
         }
 
-        public void LoadBuilding(object a, int b)
+        public void LoadBuilding(object aBuilding, int SaveNo)
         {
-            if ((this.m_LoadBuildingDelegate != null))
+            if (this.m_LoadBuildingDelegate != null)
             {
-                this.m_LoadBuildingDelegate(a, b);
-                return;
+                this.m_LoadBuildingDelegate(aBuilding, SaveNo);
             }
         }
 
         public void LoadStart()
         {
-            if ((this.m_LoadStartDelegate != null))
+            if (this.m_LoadStartDelegate != null)
             {
                 this.m_LoadStartDelegate();
-                return;
             }
         }
 
-        public void SaveStart(string a, int b, bool c, ref int d)
+        public void SaveStart(string FileName, int NumBuildings, bool isAutoSave, ref int numChunksToSave)
         {
-            if ((this.m_SaveStartDelegate != null))
+            if (this.m_SaveStartDelegate != null)
             {
-                this.m_SaveStartDelegate(a, b, c, ref d);
-                return;
+                this.m_SaveStartDelegate(FileName, NumBuildings, isAutoSave, ref numChunksToSave);
             }
         }
 
-        public void SaveBuilding(int a, object b)
+        public void SaveBuilding(int BuildingNo, object aBuilding)
         {
-            if ((this.m_SaveBuildingDelegate != null))
+            if (this.m_SaveBuildingDelegate != null)
             {
-                this.m_SaveBuildingDelegate(a, b);
-                return;
+                this.m_SaveBuildingDelegate(BuildingNo, aBuilding);
             }
         }
 
-        public void HowSnap(int a, float b, float c, int d, float e)
+        public void HowSnap(int btnId, float x, float y, int viewHandle, float snapDistance)
         {
-            if ((this.m_HowSnapDelegate != null))
+            if (this.m_HowSnapDelegate != null)
             {
-                this.m_HowSnapDelegate(a, b, c, d, e);
-                return;
+                this.m_HowSnapDelegate(btnId, x, y, viewHandle, snapDistance);
             }
         }
 
-        public void HowStatusLineRedraw(int a, float b, float c, int d)
+        public void HowStatusLineRedraw(int btnId, float x, float y, int viewHandle)
         {
-            if ((this.m_HowStatusLineRedrawDelegate != null))
+            if (this.m_HowStatusLineRedrawDelegate != null)
             {
-                this.m_HowStatusLineRedrawDelegate(a, b, c, d);
-                return;
+                this.m_HowStatusLineRedrawDelegate(btnId, x, y, viewHandle);
             }
         }
 
         public void ProjectClosed()
         {
-            if ((this.m_ProjectClosedDelegate != null))
+            if (this.m_ProjectClosedDelegate != null)
             {
                 this.m_ProjectClosedDelegate();
-                return;
             }
         }
 
-        public void Graphics2DDoubleClick(object a)
+        public void Graphics2DDoubleClick(object obj)
         {
-            if ((this.m_Graphics2DDoubleClickDelegate != null))
+            if (this.m_Graphics2DDoubleClickDelegate != null)
             {
-                this.m_Graphics2DDoubleClickDelegate(a);
-                return;
+                this.m_Graphics2DDoubleClickDelegate(obj);
             }
         }
 
-        public void Graphics2DSelectionChanged(object a, float b, float c, bool d, bool e, bool f, float g, int h)
+        public void Graphics2DSelectionChanged(object obj, float x, float y, bool selected, bool extended, bool hasAlreadyBeenSelected, float pixelScale, int snapRadius)
         {
-            if ((this.m_Graphics2DSelectionChangedDelegate != null))
+            if (this.m_Graphics2DSelectionChangedDelegate != null)
             {
-                this.m_Graphics2DSelectionChangedDelegate(a, b, c, d, e, f, g, h);
-                return;
+                this.m_Graphics2DSelectionChangedDelegate(obj, x, y, selected, extended, hasAlreadyBeenSelected, pixelScale, snapRadius);
             }
         }
 
-        public void Graphics2DDeleted(object a, ref bool b)
+        public void Graphics2DDeleted(object obj, ref bool allowDelete)
         {
-            if ((this.m_Graphics2DDeletedDelegate != null))
+            if (this.m_Graphics2DDeletedDelegate != null)
             {
-                this.m_Graphics2DDeletedDelegate(a, ref b);
-                return;
+                this.m_Graphics2DDeletedDelegate(obj, ref allowDelete);
             }
         }
 
-        public void Graphics2DMove(object a, float b, float c, int d)
+        public void Graphics2DMove(object obj, float x, float y, int viewHandle)
         {
-            if ((this.m_Graphics2DMoveDelegate != null))
+            if (this.m_Graphics2DMoveDelegate != null)
             {
-                this.m_Graphics2DMoveDelegate(a, b, c, d);
-                return;
+                this.m_Graphics2DMoveDelegate(obj, x, y, viewHandle);
             }
         }
 
-        public void Graphics2DEndMoving(object a, bool b, bool c, bool d)
+        public void Graphics2DEndMoving(object obj, bool aborted, bool extended, bool copied)
         {
-            if ((this.m_Graphics2DEndMovingDelegate != null))
+            if (this.m_Graphics2DEndMovingDelegate != null)
             {
-                this.m_Graphics2DEndMovingDelegate(a, b, c, d);
-                return;
+                this.m_Graphics2DEndMovingDelegate(obj, aborted, extended, copied);
             }
         }
 
         public void NewCurrentProject()
         {
-            if ((this.m_NewCurrentProjectDelegate != null))
+            if (this.m_NewCurrentProjectDelegate != null)
             {
                 this.m_NewCurrentProjectDelegate();
-                return;
             }
         }
 
-        public void Graphics2DStartMoving(object a, float b, float c, float d, bool e, int f, ref bool g)
+        public void Graphics2DStartMoving(object obj, float x, float y, float pixelFactor, bool extended, int markerIndex, ref bool allowMove)
         {
-            if ((this.m_Graphics2DStartMovingDelegate != null))
+            if (this.m_Graphics2DStartMovingDelegate != null)
             {
-                this.m_Graphics2DStartMovingDelegate(a, b, c, d, e, f, ref g);
-                return;
+                this.m_Graphics2DStartMovingDelegate(obj, x, y, pixelFactor, extended, markerIndex, ref allowMove);
             }
         }
 
-        public void InputModeChanged(int a)
+        public void InputModeChanged(int newMode)
         {
-            if ((this.m_InputModeChangedDelegate != null))
+            if (this.m_InputModeChangedDelegate != null)
             {
-                this.m_InputModeChangedDelegate(a);
-                return;
+                this.m_InputModeChangedDelegate(newMode);
             }
         }
 
         public void ProjectChange()
         {
-            if ((this.m_ProjectChangeDelegate != null))
+            if (this.m_ProjectChangeDelegate != null)
             {
                 this.m_ProjectChangeDelegate();
-                return;
             }
         }
 
-        public void ChangeNotify(object a, int b)
+        public void ChangeNotify(object obj, int events)
         {
-            if ((this.m_ChangeNotifyDelegate != null))
+            if (this.m_ChangeNotifyDelegate != null)
             {
-                this.m_ChangeNotifyDelegate(a, b);
-                return;
+                this.m_ChangeNotifyDelegate(obj, events);
             }
         }
 
-        public void Object3DDoubleClicked(object a, object b, ref bool c, ref bool d)
+        public void Object3DDoubleClicked(object obj3D, object obj2D, ref bool redrawObject, ref bool redrawAll)
         {
-            if ((this.m_Object3DDoubleClickedDelegate != null))
+            if (this.m_Object3DDoubleClickedDelegate != null)
             {
-                this.m_Object3DDoubleClickedDelegate(a, b, ref c, ref d);
-                return;
+                this.m_Object3DDoubleClickedDelegate(obj3D, obj2D, ref redrawObject, ref redrawAll);
             }
         }
 
-        public void TextureDropped(object a, object b, int c, object d, string e, float f, float g, float h, ref bool i, ref bool j, ref bool k)
+        public void TextureDropped(object obj2D, object obj3D, int matIndex, object objTexture, string droppedTextureName, float x, float y, float z, ref bool redraw, ref bool redrawWholeScene, ref bool autoExchangeTexture)
         {
-            if ((this.m_TextureDroppedDelegate != null))
+            if (this.m_TextureDroppedDelegate != null)
             {
-                this.m_TextureDroppedDelegate(a, b, c, d, e, f, g, h, ref i, ref j, ref k);
-                return;
+                this.m_TextureDroppedDelegate(obj2D, obj3D, matIndex, objTexture, droppedTextureName, x, y, z, ref redraw, ref redrawWholeScene, ref autoExchangeTexture);
             }
         }
 
-        public void Graphics2DStoryHeightsChanged(object a)
+        public void Graphics2DStoryHeightsChanged(object obj2D)
         {
-            if ((this.m_Graphics2DStoryHeightsChangedDelegate != null))
+            if (this.m_Graphics2DStoryHeightsChangedDelegate != null)
             {
-                this.m_Graphics2DStoryHeightsChangedDelegate(a);
-                return;
+                this.m_Graphics2DStoryHeightsChangedDelegate(obj2D);
             }
         }
 
-        public void Graphics2DObjectTransform(object a, ref object b)
+        public void Graphics2DObjectTransform(object obj2D, ref object matrix)
         {
-            if ((this.m_Graphics2DObjectTransformDelegate != null))
+            if (this.m_Graphics2DObjectTransformDelegate != null)
             {
-                this.m_Graphics2DObjectTransformDelegate(a, ref b);
-                return;
+                this.m_Graphics2DObjectTransformDelegate(obj2D, ref matrix);
             }
         }
 
