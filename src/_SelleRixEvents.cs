@@ -161,10 +161,4 @@ namespace SelleRix {
         [DispId(52)]
         void UndoRedoDon([In] bool wasUndo);
     }
-
-    [ComVisible(false)]
-    public delegate void _SelleRixEvents_ButtonChangeEventHandler([In] int btnId, [In] int evnt, [In] int selectedIndex, [In] bool pressed, [In] bool visible, [In] bool enabled);
-
-    [ComVisible(false)]
-    public delegate void _SelleRixEvents_ChangeNotifyEventHandler([In, MarshalAs(UnmanagedType.IDispatch)] object obj, [In] int events);
 }
