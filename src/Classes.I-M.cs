@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 
 namespace SelleRix
 {
-	[ClassInterface(ClassInterfaceType.None), TypeLibType((short)2), Guid("64576DB0-CD37-11D1-9D47-00A0C9251384")]
+	[ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("64576DB0-CD37-11D1-9D47-00A0C9251384")]
 	[ComImport()]
 	public class ImageClass : IImage, Image
 	{
@@ -29,7 +29,7 @@ namespace SelleRix
 		public virtual extern void ZOrder([In()] short pos);
 	}
 
-	[ClassInterface(ClassInterfaceType.None), Guid("645A7C10-CD37-11D1-9D47-00A0C9251384"), TypeLibType((short)2)]
+	[ClassInterface(ClassInterfaceType.None), Guid("645A7C10-CD37-11D1-9D47-00A0C9251384"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ComImport()]
 	public class LabelClass : ILabel, Label
 	{
@@ -55,7 +55,7 @@ namespace SelleRix
 		public virtual extern void Disable([In()] bool dimAndDisable);
 	}
 
-	[ClassInterface(ClassInterfaceType.None), Guid("645F11A0-CD37-11D1-9D47-00A0C9251384"), TypeLibType((short)2)]
+	[ClassInterface(ClassInterfaceType.None), Guid("645F11A0-CD37-11D1-9D47-00A0C9251384"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ComImport()]
 	public class LabelingClass : ILabeling, Labeling
 	{
@@ -69,7 +69,7 @@ namespace SelleRix
 		public virtual extern bool SetPos([In()] float x1, [In()] float y1);
 	}
 
-	[ClassInterface(ClassInterfaceType.None), DefaultMember("Item"), TypeLibType((short)2), Guid("64622000-CD37-11D1-9D47-00A0C9251384")]
+	[ClassInterface(ClassInterfaceType.None), DefaultMember("Item"), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("64622000-CD37-11D1-9D47-00A0C9251384")]
 	[ComImport()]
 	public class LabelingCollectionClass : ILabelingCollection, LabelingCollection, System.Collections.IEnumerable
 	{
@@ -77,12 +77,12 @@ namespace SelleRix
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern Labeling Item([In()] int Index);
 
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(-4), TypeLibFunc((short)0x40)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern System.Collections.IEnumerator GetEnumerator();
 	}
 
-	[ClassInterface(ClassInterfaceType.None), DefaultMember("Item"), TypeLibType((short)2), Guid("6469C3F0-CD37-11D1-9D47-00A0C9251384")]
+	[ClassInterface(ClassInterfaceType.None), DefaultMember("Item"), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("6469C3F0-CD37-11D1-9D47-00A0C9251384")]
 	[ComImport()]
 	public class LambdaHCollectionClass : ILambdaHCollection, LambdaHCollection, System.Collections.IEnumerable
 	{
@@ -90,12 +90,12 @@ namespace SelleRix
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern LambdaH Item([In()] int Index);
 
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(-4), TypeLibFunc((short)0x40)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern System.Collections.IEnumerator GetEnumerator();
 	}
 
-	[ClassInterface(ClassInterfaceType.None), Guid("646CD250-CD37-11D1-9D47-00A0C9251384"), TypeLibType((short)2)]
+	[ClassInterface(ClassInterfaceType.None), Guid("646CD250-CD37-11D1-9D47-00A0C9251384"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ComImport()]
 	public class LineClass : ILine, Line
 	{
@@ -121,7 +121,7 @@ namespace SelleRix
 		public virtual extern void Disable([In()] bool dimAndDisable);
 	}
 
-	[ClassInterface(ClassInterfaceType.None), Guid("646FE0B0-CD37-11D1-9D47-00A0C9251384"), TypeLibType((short)2)]
+	[ClassInterface(ClassInterfaceType.None), Guid("646FE0B0-CD37-11D1-9D47-00A0C9251384"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ComImport()]
 	public class MaterialClass : IMaterial, Material
 	{
@@ -132,7 +132,7 @@ namespace SelleRix
 		public virtual extern void EnableUpdate([In()] bool enabled);
 	}
 
-	[ClassInterface(ClassInterfaceType.None), DefaultMember("Item"), TypeLibType((short)2), Guid("2B7946C0-A41E-11D3-AFC9-00A0C9251384")]
+	[ClassInterface(ClassInterfaceType.None), DefaultMember("Item"), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("2B7946C0-A41E-11D3-AFC9-00A0C9251384")]
 	[ComImport()]
 	public class MaterialCollectionClass : IMaterialCollection, MaterialCollection, System.Collections.IEnumerable
 	{
@@ -140,7 +140,7 @@ namespace SelleRix
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern Material Item([In()] int Index);
 
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(-4), TypeLibFunc((short)0x40)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern System.Collections.IEnumerator GetEnumerator();
 	}

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace SelleRix
 {
-	[ComImport(), TypeLibType((short)0x1040), Guid("63723790-CD37-11D1-9D47-00A0C9251384")]
+	[ComImport(), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("63723790-CD37-11D1-9D47-00A0C9251384")]
 	public interface IWallSegment
 	{
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(21)]

@@ -6,10 +6,10 @@ using System.Runtime.InteropServices;
 
 namespace SelleRix
 {
-	[ComImport(), TypeLibType((short)0x1040), Guid("14FF9223-C943-46a1-A66F-42B2B9CD2573"), DefaultMember("Item")]
+	[ComImport(), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("14FF9223-C943-46a1-A66F-42B2B9CD2573"), DefaultMember("Item")]
 	public interface IWallLayerCollection : System.Collections.IEnumerable
 	{
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)0x40), DispId(-4)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new System.Collections.IEnumerator GetEnumerator();
 
@@ -18,10 +18,10 @@ namespace SelleRix
 		WallLayer Item([In()] int Index);
 	}
 
-	[ComImport(), TypeLibType((short)0x1040), Guid("637545F0-CD37-11D1-9D47-00A0C9251384"), DefaultMember("Item")]
+	[ComImport(), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("637545F0-CD37-11D1-9D47-00A0C9251384"), DefaultMember("Item")]
 	public interface IWallSegmentCollection : System.Collections.IEnumerable
 	{
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)0x40), DispId(-4)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new System.Collections.IEnumerator GetEnumerator();
 
@@ -30,7 +30,7 @@ namespace SelleRix
 		WallSegment Item([In()] int Index);
 	}
 
-	[ComImport(), Guid("62FF9C80-CD37-11D1-9D47-00A0C9251384"), TypeLibType((short)0x1040)]
+	[ComImport(), Guid("62FF9C80-CD37-11D1-9D47-00A0C9251384"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IWindow
 	{
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(17)]
@@ -95,10 +95,10 @@ namespace SelleRix
 		bool Swap([In()] bool leftRight, [In()] bool insideOut);
 	}
 
-	[ComImport(), TypeLibType((short)0x1040), Guid("6379DB80-CD37-11D1-9D47-00A0C9251384"), DefaultMember("Item")]
+	[ComImport(), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("6379DB80-CD37-11D1-9D47-00A0C9251384"), DefaultMember("Item")]
 	public interface IWindowCollection : System.Collections.IEnumerable
 	{
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(-4), TypeLibFunc((short)0x40)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new System.Collections.IEnumerator GetEnumerator();
 
