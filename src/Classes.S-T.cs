@@ -48,7 +48,7 @@ namespace SelleRix {
         [DispId(0), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern  StairCase Item([In] int Index);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))]
         public virtual extern  IEnumerator GetEnumerator();
     }
@@ -128,7 +128,7 @@ namespace SelleRix {
         [DispId(0), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Story Item([In] int Index);
-        [DispId(-4), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))]
         public virtual extern IEnumerator GetEnumerator();
     }
@@ -150,7 +150,7 @@ namespace SelleRix {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Support Item([In] int Index);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))]
         public virtual extern IEnumerator GetEnumerator();
     }
@@ -180,7 +180,7 @@ namespace SelleRix {
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("64C57330-CD37-11D1-9D47-00A0C9251384"), ClassInterface(ClassInterfaceType.None), DefaultMember("Item")]
     public class TerrainCollectionClass : ITerrainCollection, TerrainCollection, IEnumerable
     {
-        [DispId(-4), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))]
         public virtual extern IEnumerator GetEnumerator();
         [DispId(0), MethodImpl(MethodImplOptions.InternalCall)]
@@ -191,7 +191,7 @@ namespace SelleRix {
     [ComImport, Guid("64CB8FF0-CD37-11D1-9D47-00A0C9251384"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), DefaultMember("Item")]
     public class TextureCollectionClass : ITextureCollection, TextureCollection, IEnumerable
     {
-        [TypeLibFunc((short) 0x40), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))]
         public virtual extern IEnumerator GetEnumerator();
         [DispId(0), MethodImpl(MethodImplOptions.InternalCall)]

@@ -4,7 +4,7 @@ namespace SelleRix
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("634D8B10-CD37-11D1-9D47-00A0C9251384")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("634D8B10-CD37-11D1-9D47-00A0C9251384")]
     public interface IShape : IGraphics2DObject
     {
         [DispId(12), MethodImpl(MethodCodeType=MethodCodeType.Runtime)]

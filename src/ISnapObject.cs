@@ -4,7 +4,7 @@ namespace SelleRix
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("057B7AB5-2233-11D3-AE4A-00A0C9251384"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("057B7AB5-2233-11D3-AE4A-00A0C9251384"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISnapObject
     {
         [MethodImpl(MethodCodeType=MethodCodeType.Runtime), DispId(1)]

@@ -4,7 +4,7 @@ namespace SelleRix
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("6325D030-CD37-11D1-9D47-00A0C9251384"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("6325D030-CD37-11D1-9D47-00A0C9251384"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IStory
     {
         [return: MarshalAs(UnmanagedType.Interface)]

@@ -6,11 +6,11 @@ namespace SelleRix
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [DefaultMember("Item"), ComImport, Guid("635FE150-CD37-11D1-9D47-00A0C9251384"), TypeLibType((short) 0x1040)]
+    [DefaultMember("Item"), ComImport, Guid("635FE150-CD37-11D1-9D47-00A0C9251384"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IStoryCollection : IEnumerable
     {
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [DispId(-4), TypeLibFunc((short) 0x40), MethodImpl(MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodCodeType=MethodCodeType.Runtime)]
         IEnumerator GetEnumerator();
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0), MethodImpl(MethodCodeType=MethodCodeType.Runtime)]

@@ -6,11 +6,11 @@ namespace SelleRix
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1040), DefaultMember("Item"), Guid("638F4020-CD37-11D1-9D47-00A0C9251384")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("Item"), Guid("638F4020-CD37-11D1-9D47-00A0C9251384")]
     public interface ISupportCollection : IEnumerable
     {
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [MethodImpl(MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40), DispId(-4)]
+        [MethodImpl(MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-4)]
         IEnumerator GetEnumerator();
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodCodeType=MethodCodeType.Runtime), DispId(0)]

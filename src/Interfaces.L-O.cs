@@ -6,7 +6,7 @@ namespace SelleRix
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType(0x1060), ComImport, Guid("63509970-CD37-11D1-9D47-00A0C9251384")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FControl), ComImport, Guid("63509970-CD37-11D1-9D47-00A0C9251384")]
     public interface ILabel : IGraphics2DObject
     {
         [DispId(12), MethodImpl(MethodImplOptions.InternalCall)]
@@ -25,7 +25,7 @@ namespace SelleRix
         void Disable([In] bool dimAndDisable);
     }
 
-    [Guid("632EFB50-CD37-11D1-9D47-00A0C9251384"), TypeLibType(0x1060), ComImport]
+    [Guid("632EFB50-CD37-11D1-9D47-00A0C9251384"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FControl), ComImport]
     public interface ILabeling
     {
         [DispId(9), MethodImpl(MethodImplOptions.InternalCall)]
@@ -36,10 +36,10 @@ namespace SelleRix
         bool SetPos([In] float x1, [In] float y1);
     }
 
-    [Guid("638AAA90-CD37-11D1-9D47-00A0C9251384"), ComImport, DefaultMember("Item"), TypeLibType(0x1060)]
+    [Guid("638AAA90-CD37-11D1-9D47-00A0C9251384"), ComImport, DefaultMember("Item"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FControl)]
     public interface ILabelingCollection : IEnumerable
     {
-        [DispId(-4), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0)]
@@ -47,10 +47,10 @@ namespace SelleRix
         Labeling Item([In] int Index);
     }
 
-    [ComImport, TypeLibType(0x1060), Guid("63B26570-CD37-11D1-9D47-00A0C9251384"), DefaultMember("Item")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FControl), Guid("63B26570-CD37-11D1-9D47-00A0C9251384"), DefaultMember("Item")]
     public interface ILambdaHCollection : IEnumerable
     {
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0)]
@@ -58,7 +58,7 @@ namespace SelleRix
         LambdaH Item([In] int Index);
     }
 
-    [ComImport, TypeLibType(0x1060), Guid("6348F580-CD37-11D1-9D47-00A0C9251384")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FControl), Guid("6348F580-CD37-11D1-9D47-00A0C9251384")]
     public interface ILine : IGraphics2DObject
     {
         [DispId(12), MethodImpl(MethodImplOptions.InternalCall)]
@@ -77,7 +77,7 @@ namespace SelleRix
         void Disable([In] bool dimAndDisable);
     }
 
-    [Guid("63B6FB00-CD37-11D1-9D47-00A0C9251384"), TypeLibType(0x1060), ComImport]
+    [Guid("63B6FB00-CD37-11D1-9D47-00A0C9251384"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FControl), ComImport]
     public interface IMaterial
     {
         [DispId(10), MethodImpl(MethodImplOptions.InternalCall)]
@@ -86,10 +86,10 @@ namespace SelleRix
         void EnableUpdate([In] bool enabled);
     }
 
-    [ComImport, DefaultMember("Item"), TypeLibType(0x1060), Guid("2B7946BF-A41E-11D3-AFC9-00A0C9251384")]
+    [ComImport, DefaultMember("Item"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FControl), Guid("2B7946BF-A41E-11D3-AFC9-00A0C9251384")]
     public interface IMaterialCollection : IEnumerable
     {
-        [TypeLibFunc(0x40), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0)]
@@ -97,7 +97,7 @@ namespace SelleRix
         Material Item([In] int Index);
     }
 
-    [TypeLibType(0x1060), ComImport, Guid("63C1AD50-CD37-11D1-9D47-00A0C9251384")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FControl), ComImport, Guid("63C1AD50-CD37-11D1-9D47-00A0C9251384")]
     public interface IObject3D
     {
         [DispId(0x17), MethodImpl(MethodImplOptions.InternalCall)]
@@ -175,10 +175,10 @@ namespace SelleRix
         bool StartInteractiveInsertion();
     }
 
-    [ComImport, TypeLibType(0x1060), Guid("63DD2EB0-CD37-11D1-9D47-00A0C9251384"), DefaultMember("Item")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FControl), Guid("63DD2EB0-CD37-11D1-9D47-00A0C9251384"), DefaultMember("Item")]
     public interface IObject3DCollection : IEnumerable
     {
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0)]

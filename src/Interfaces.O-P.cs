@@ -7,14 +7,14 @@ namespace SelleRix
     #region Definition of interface IObjectTransformerCollection
     [ComImport()]
     [Guid("63CAD870-CD37-11D1-9D47-00A0C9251384")]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [DefaultMember("Item")]
     public interface IObjectTransformerCollection : System.Collections.IEnumerable
     {
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         new System.Collections.IEnumerator GetEnumerator();
         // Methods:
         [DispId(3)]
@@ -36,14 +36,14 @@ namespace SelleRix
     #region Definition of interface IPoint2DCollection
     [ComImport()]
     [Guid("63415190-CD37-11D1-9D47-00A0C9251384")]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [DefaultMember("Item")]
     public interface IPoint2DCollection : System.Collections.IEnumerable
     {
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         new System.Collections.IEnumerator GetEnumerator();
         // Methods:
         [DispId(4)]
@@ -62,7 +62,7 @@ namespace SelleRix
     #region Definition of interface IObjectConstructor
     [ComImport()]
     [Guid("63BA0960-CD37-11D1-9D47-00A0C9251384")]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IObjectConstructor
     {
@@ -195,14 +195,14 @@ namespace SelleRix
     }
     [ComImport()]
     [Guid("63E03D10-CD37-11D1-9D47-00A0C9251384")]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [DefaultMember("Item")]
     public interface IObjectConstructorCollection : System.Collections.IEnumerable
     {
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         new System.Collections.IEnumerator GetEnumerator();
         // Methods:
         [DispId(0)]
@@ -214,7 +214,7 @@ namespace SelleRix
     #region Definition of interface IPolygon2D
     [ComImport()]
     [Guid("62FB06F0-CD37-11D1-9D47-00A0C9251384")]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IPolygon2D : IGraphics2DObject
     {
@@ -247,7 +247,7 @@ namespace SelleRix
     #region Definition of interface IPolygon3DWithHoles
     [ComImport()]
     [Guid("13B8EABD-5833-4FF2-8BDD-87F793559F57")]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IPolygon3DWithHoles
     {
@@ -259,14 +259,14 @@ namespace SelleRix
     #region Definition of interface IPoly2DWithHolesCollection
     [ComImport()]
     [Guid("5A0046A0-A1C8-11D3-AFC7-00A0C9251384")]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [DefaultMember("Item")]
     public interface IPoly2DWithHolesCollection : System.Collections.IEnumerable
     {
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         new System.Collections.IEnumerator GetEnumerator();
         // Methods:
         [DispId(0)]
@@ -281,14 +281,14 @@ namespace SelleRix
     #region Definition of interface IPoly2DWithHoles
     [ComImport()]
     [Guid("5A00469E-A1C8-11D3-AFC7-00A0C9251384")]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [DefaultMember("Item")]
     public interface IPoly2DWithHoles : System.Collections.IEnumerable
     {
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         new System.Collections.IEnumerator GetEnumerator();
         // Methods:
         [DispId(0)]
@@ -305,7 +305,7 @@ namespace SelleRix
     #region Definition of interface IPolygonWendelConstruction
     [ComImport()]
     [Guid("8DE659A2-749D-11D2-9EE9-00A0C9251384")]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IPolygonWendelConstruction
     {
@@ -325,7 +325,7 @@ namespace SelleRix
     #region Definition of interface IPlatform
     [ComImport()]
     [Guid("4EECB37A-A0F9-11D3-AFC3-00A0C9251384")]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IPlatform
     {
@@ -363,14 +363,14 @@ namespace SelleRix
     #region Definition of interface IPlatformCollection
     [ComImport()]
     [Guid("16551D99-A258-11D3-AFC7-00A0C9251384")]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [DefaultMember("Item")]
     public interface IPlatformCollection : System.Collections.IEnumerable
     {
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         new System.Collections.IEnumerator GetEnumerator();
         // Methods:
         [DispId(0)]

@@ -4,7 +4,7 @@ namespace SelleRix {
     using System.Runtime.InteropServices;
     using System.Reflection;
 
-    [ComImport, TypeLibType(((short)(4160))), Guid("6339ADA0-CD37-11D1-9D47-00A0C9251384")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("6339ADA0-CD37-11D1-9D47-00A0C9251384")]
     public interface IRoof {
 
         [DispId(30)]
@@ -49,10 +49,10 @@ namespace SelleRix {
                          out float dirYx, out float dirYy, out float dirYz);
     }
 
-    [ComImport, DefaultMember("Item"), Guid("D1B633C4-E594-11D1-9D80-00A0C9251384"), TypeLibType(((short)(4160)))]
+    [ComImport, DefaultMember("Item"), Guid("D1B633C4-E594-11D1-9D80-00A0C9251384"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRoofAreaCollection : System.Collections.IEnumerable {
         
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(((short)(64)))]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
 
@@ -61,10 +61,10 @@ namespace SelleRix {
         RoofArea Item([In] int Index);
     }
 
-    [ComImport, DefaultMember("Item"), Guid("63955CE0-CD37-11D1-9D47-00A0C9251384"), TypeLibType(((short)(4160)))]
+    [ComImport, DefaultMember("Item"), Guid("63955CE0-CD37-11D1-9D47-00A0C9251384"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRoofCollection : System.Collections.IEnumerable {
 
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(((short)(64)))]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
 
@@ -73,7 +73,7 @@ namespace SelleRix {
         Roof Item([In] int Index);
     }
 
-    [ComImport, Guid("D1B633C6-E594-11D1-9D80-00A0C9251384"), TypeLibType(((short)(4160)))]
+    [ComImport, Guid("D1B633C6-E594-11D1-9D80-00A0C9251384"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRoofConstruction {
 
         [DispId(2)]
@@ -226,7 +226,7 @@ namespace SelleRix {
                          [MarshalAs(UnmanagedType.Struct)] out object Holes);
     }
 
-    [ComImport, Guid("637FF840-CD37-11D1-9D47-00A0C9251384"), TypeLibType(((short)(4160)))]
+    [ComImport, Guid("637FF840-CD37-11D1-9D47-00A0C9251384"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRoofWindow {
 
         [DispId(14), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -268,10 +268,10 @@ namespace SelleRix {
         void Delete();
     }
 
-    [ComImport, DefaultMember("Item"), Guid("34F4CC94-004B-11D2-9DCF-00A0C9251384"), TypeLibType(((short)(4160)))]
+    [ComImport, DefaultMember("Item"), Guid("34F4CC94-004B-11D2-9DCF-00A0C9251384"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRoofWoodCollection : System.Collections.IEnumerable {
         
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(((short)(64)))]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
 
@@ -283,7 +283,7 @@ namespace SelleRix {
         void Sort(int criteria);
     }
 
-    [ComImport, TypeLibType(((short)(4160))), Guid("62F054A0-CD37-11D1-9D47-00A0C9251384")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("62F054A0-CD37-11D1-9D47-00A0C9251384")]
     public interface IRoom {
 
         [DispId(28), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -334,10 +334,10 @@ namespace SelleRix {
                            [In] float dcMinX, [In] float dcMinY, [In] float dcMaxX, [In] float dcMaxY);
     }
 
-    [ComImport, Guid("63678540-CD37-11D1-9D47-00A0C9251384"), TypeLibType(((short)(4160))), DefaultMember("Item")]
+    [ComImport, Guid("63678540-CD37-11D1-9D47-00A0C9251384"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("Item")]
     public interface IRoomCollection : System.Collections.IEnumerable {
         
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(((short)(64)))]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
 

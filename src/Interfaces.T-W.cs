@@ -11,7 +11,7 @@ namespace SelleRix {
     ///</summary>
     [Guid("631996B0-CD37-11D1-9D47-00A0C9251384")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface ITerrain {
         
@@ -96,13 +96,13 @@ namespace SelleRix {
     [DefaultMemberAttribute("Item")]
     [Guid("63848DD0-CD37-11D1-9D47-00A0C9251384")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface ITerrainCollection : System.Collections.IEnumerable {
         
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-4)]
         new System.Collections.IEnumerator GetEnumerator();
         
@@ -124,13 +124,13 @@ namespace SelleRix {
     [DefaultMember("Item")]
     [Guid("63D58AC0-CD37-11D1-9D47-00A0C9251384")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface ITextureCollection : System.Collections.IEnumerable {
         
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-4)]
         new System.Collections.IEnumerator GetEnumerator();
         
@@ -159,7 +159,7 @@ namespace SelleRix {
     ///</summary>
     [Guid("63583D60-CD37-11D1-9D47-00A0C9251384")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IToolData {
         
@@ -202,7 +202,7 @@ namespace SelleRix {
     ///</summary>
     [Guid("63CDE6D0-CD37-11D1-9D47-00A0C9251384")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IUnterUeberzug {
         
@@ -241,13 +241,13 @@ namespace SelleRix {
     [DefaultMemberAttribute("Item")]
     [Guid("63D27C60-CD37-11D1-9D47-00A0C9251384")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IUnterUeberzugCollection : System.Collections.IEnumerable {
         
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-4)]
         new System.Collections.IEnumerator GetEnumerator();
         
@@ -268,7 +268,7 @@ namespace SelleRix {
     ///</summary>
     [Guid("F4973D0F-B103-11D2-9F89-00A0C9251384")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IView {
         
@@ -515,13 +515,13 @@ namespace SelleRix {
     [DefaultMemberAttribute("Item")]
     [Guid("F4973D0D-B103-11D2-9F89-00A0C9251384")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IViewCollection : System.Collections.IEnumerable {
         
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-4)]
         new System.Collections.IEnumerator GetEnumerator();
         
@@ -542,7 +542,7 @@ namespace SelleRix {
     ///</summary>
     [Guid("B190ED73-E638-11D1-9D82-00A0C9251384")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IVirtualWall {
         
@@ -582,13 +582,13 @@ namespace SelleRix {
     [DefaultMemberAttribute("Item")]
     [Guid("B190ED71-E638-11D1-9D82-00A0C9251384")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IVirtualWallCollection : System.Collections.IEnumerable {
         
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-4)]
         new System.Collections.IEnumerator GetEnumerator();
         
@@ -609,7 +609,7 @@ namespace SelleRix {
     ///</summary>
     [Guid("6328DE90-CD37-11D1-9D47-00A0C9251384")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IWall {
         
@@ -767,13 +767,13 @@ namespace SelleRix {
     [DefaultMemberAttribute("Item")]
     [Guid("6362EFB0-CD37-11D1-9D47-00A0C9251384")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IWallCollection : System.Collections.IEnumerable {
         
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-4)]
         new System.Collections.IEnumerator GetEnumerator();
         
@@ -794,7 +794,7 @@ namespace SelleRix {
     ///</summary>
     [Guid("0F164274-E17A-4706-B7D0-3DF5B7A213B7")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IWallLayer {
         /// <summary>

@@ -3,8 +3,8 @@ namespace SelleRix {
     
     
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((System.Int16)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("4EECB378-A0F9-11D3-AFC3-00A0C9251384")]
     public class PlatformClass : IPlatform, Platform {
         

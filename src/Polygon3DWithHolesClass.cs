@@ -3,8 +3,8 @@ namespace SelleRix {
     
     
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((System.Int16)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("8CD543ED-930F-492F-AD3D-15DADA71A2FA")]
     public class Polygon3DWithHolesClass : IPolygon3DWithHoles, Polygon3DWithHoles {
         

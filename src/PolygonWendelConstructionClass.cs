@@ -3,8 +3,8 @@ namespace SelleRix {
     
     
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((System.Int16)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("8DE65991-749D-11D2-9EE9-00A0C9251384")]
     public class PolygonWendelConstructionClass : IPolygonWendelConstruction, PolygonWendelConstruction {
         

@@ -3,8 +3,8 @@ namespace SelleRix {
     
     
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((System.Int16)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("64979B90-CD37-11D1-9D47-00A0C9251384")]
     public class RoofClass : IRoof, Roof {
         

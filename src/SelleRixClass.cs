@@ -4,7 +4,7 @@ namespace SelleRix
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, ClassInterface((short) 0), Guid("63F5A1B0-CD37-11D1-9D47-00A0C9251384"), ComSourceInterfaces("SelleRix._SelleRixEvents\0\0"), TypeLibType((short) 2)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("63F5A1B0-CD37-11D1-9D47-00A0C9251384"), ComSourceInterfaces("SelleRix._SelleRixEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class SelleRixClass : ISelleRix, SelleRix, _SelleRixEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
