@@ -1196,10 +1196,8 @@ namespace SelleRix
         }
 
         /// <summary>
-        /// Removes a ProgressIndicatorSubTitle subscription. The checked context covers ++index,
-        /// which stays below the captured count, so it cannot raise an OverflowException. The cast
-        /// of each entry to the sink type succeeds because only the add methods put entries in the
-        /// list.
+        /// Removes a ProgressIndicatorSubTitle subscription. The cast of each entry to the sink type
+        /// succeeds because only the add methods put entries in the list.
         /// </summary>
         public void remove_ProgressIndicatorSubTitle(
           _SelleRixEvents_ProgressIndicatorSubTitleEventHandler handler)
